@@ -10,9 +10,8 @@ using System.ServiceModel.Channels;
 using System.Windows.Forms;
 using System.Xml;
 
+using USIV2;
 using USIV2.USIserviceV3;
-using USIV2.AUSkeyManager;
-using USIV2.SecurityTokenServiceV2;
 
 namespace USIV3
 {
@@ -69,7 +68,7 @@ namespace USIV3
                // Two parallel arrays are built. Items[k] is tagged by ItemsElementName[k], so each
                // pair must keep the same length and order: first name at 0, surname at 1.
                string[] names    = new string[2] { mVerifyList[i].given_names, mVerifyList[i].surname };
-               ItemsChoiceType3[] itemsElementName2 = new ItemsChoiceType3[2] { ItemsChoiceType3.FirstName, ItemsChoiceType3.SurName };
+               ItemsChoiceType3[] itemsElementName2 = new ItemsChoiceType3[2] { ItemsChoiceType3.FirstName, ItemsChoiceType3.FamilyName };
 
                string[] single_name = new string[1] { mVerifyList[i].single_name };
                ItemsChoiceType3[] itemsElementName1 = new ItemsChoiceType3[1] { ItemsChoiceType3.SingleName };
@@ -102,9 +101,9 @@ namespace USIV3
                // application as verified, and continue skips the rest of the body.
                if (mMode == USImode.MODE_TEST)
                {
-                  // Message 0x406 to mPProWindow carries the client id in wParam and the result
+                  // Message 0x406 to mGalviLioWindow carries the client id in wParam and the result
                   // code in lParam. This is the only way a verified record is reported back.
-                  SendMessage(mPProWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
+                  SendMessage(mGalviLioWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
                   log.WriteLine("Verified client No: " + mVerifyList[i].cli_id + " (in test mode, not updating PowerPro flags).");
                   continue;
                }
@@ -228,7 +227,7 @@ namespace USIV3
                         if (DOBmatch && LastNameMatch)
                         {
                            log.WriteLine("Setting USI verified flag to green for " + fixedName);
-                           SendMessage(mPProWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
+                           SendMessage(mGalviLioWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
                         }
                         else
                         {
@@ -245,7 +244,7 @@ namespace USIV3
                         if (DOBmatch && LastNameMatch && FirstNameMatch)
                         {
                            log.WriteLine("Setting USI verified flag to green for " + fixedName);
-                           SendMessage(mPProWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
+                           SendMessage(mGalviLioWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
                         }
                         else
                         {
@@ -264,7 +263,7 @@ namespace USIV3
                      if (DOBmatch && bSingleName)
                      {
                         log.WriteLine("Setting USI verified flag to green for " + fixedName);
-                        SendMessage(mPProWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
+                        SendMessage(mGalviLioWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
                      }
                      else
                      {

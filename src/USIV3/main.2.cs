@@ -10,6 +10,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Windows.Forms;
 using System.Xml;
+using USIV2;
 using USIV2.USIserviceV3;
 
 namespace USIV3 {
@@ -439,7 +440,7 @@ namespace USIV3 {
                     writer.WriteLine(edLocGiven.Text + " " + edLocSurname.Text + ": USI = " + rct.USI + " - " + result);
                     // A single match without contact details is also accepted as a located USI.
                     // The service's messages for that case are logged below.
-                    if (rct.Result == LocateResultType.SuccessfulMatch ||
+                    if (rct.Result == LocateResultType.Exact ||
                         rct.Result == LocateResultType.SingleNoContactMatch) {
                         edUSI.Text = rct.USI;
 
