@@ -6,7 +6,10 @@ build:
 	$(MAKE) -C stubs/user32
 	dotnet build USI.sln
 
+# The test projects run one after the other: both programs read the request file that the test
+# host's first argument names.
 test: build
-	xvfb-run -a dotnet test USI.sln --no-build
+	xvfb-run -a dotnet test tests/USIV3.Tests --no-build
+	xvfb-run -a dotnet test tests/USIV2.Tests --no-build
 
 .PHONY: build test

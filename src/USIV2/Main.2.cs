@@ -17,22 +17,6 @@ namespace USIV2
 {
     public partial class Main : Form
     {
-		private const int USI_RES_OK = 200;
-		private const string NEW_USI_TEST = "BUTLZP4MPT";	// Dummy USI used in MODE_TEST
-		private const string LOG_SEPARATOR = "------------------------------------------------------------------------------------------------------";
-
-		[DllImport("user32.dll")]
-		public static extern int SendMessage(int hWnd, uint wMsg, int wParam, int lParam);
-
-		private USItypeConverter 	mConverter;
-		private string      		logFileName;
-		private int         		mPProWindow;
-		private int         		mPProClientID;
-		private Random      		mRandom;
-		private string      		mMyKeystore;
-		private USImode     		mMode;
-		private bool        		mUsingOverride;
-		private bool        		mVerifyBothNames;
 
 		#region create a USI
 		private void createUSI()
@@ -69,11 +53,11 @@ namespace USIV2
 				int random = mRandom.Next(1, int.MaxValue);
 				string tempFile = Path.GetTempPath() + random.ToString() + ".ini";
 				IniFile ini = new IniFile(tempFile);
-				ini.IniWriteValue("usi", "cli_id", mPProClientID.ToString());
+				ini.IniWriteValue("usi", "cli_id", mGalviLioClientID.ToString());
 				ini.IniWriteValue("usi", "usi", NEW_USI_TEST);
 				// Message 1040 carries the temp-file number in wParam and the result code 200 in
 				// lParam, so the host can open the matching ini file.
-				SendMessage(mPProWindow, 1040u, random, USI_RES_OK);
+				SendMessage(mGalviLioWindow, 1040u, random, USI_RES_OK);
 				logfile.Flush();
 				logfile.Close();
 				return;
@@ -267,9 +251,9 @@ namespace USIV2
 							int random = mRandom.Next(1, int.MaxValue);
 							string tempFile = Path.GetTempPath() + random.ToString() + ".ini";
 							IniFile ini = new IniFile(tempFile);
-							ini.IniWriteValue("usi", "cli_id", mPProClientID.ToString());
+							ini.IniWriteValue("usi", "cli_id", mGalviLioClientID.ToString());
 							ini.IniWriteValue("usi", "usi", verifyRequest.USI);
-							SendMessage(mPProWindow, 1040u, random, USI_RES_OK);
+							SendMessage(mGalviLioWindow, 1040u, random, USI_RES_OK);
 						}
 						this.worker.ReportProgress(100);
 					}
@@ -318,7 +302,7 @@ namespace USIV2
 			if (mMode == USImode.MODE_TEST)
 			{
 				// In test mode just send back to PowerPro a test USI telling it has been located with success...
-				SendMessage(mPProWindow, 1035u, mPProClientID, USI_RES_OK);
+				SendMessage(mGalviLioWindow, 1035u, mGalviLioClientID, USI_RES_OK);
 				logfile.WriteLine("Located (in test mode, no actual connection to the USI services was done).");
 				logfile.Flush();
 				logfile.Close();
@@ -460,15 +444,15 @@ namespace USIV2
 				logfile.WriteLine(edLocGiven.Text + " " + edLocSurname.Text + ": USI = " + lures.USI + " - " + resString);
 
 				// Give it to PowerPro as it found just one...
-				if (lures.Result == LocateResultType.Res1 || lures.Result == LocateResultType.SingleNoContactMatch)
+				if (lures.Result == LocateResultType.Exact || lures.Result == LocateResultType.SingleNoContactMatch)
 				{
 					edUSI.Text = lures.USI;
 					int random = mRandom.Next(1, int.MaxValue);
 					string tempFile = Path.GetTempPath() + random.ToString() + ".ini";
 					IniFile ini = new IniFile(tempFile);
-					ini.IniWriteValue("usi", "cli_id", mPProClientID.ToString());
+					ini.IniWriteValue("usi", "cli_id", mGalviLioClientID.ToString());
 					ini.IniWriteValue("usi", "usi", lures.USI);
-					SendMessage(mPProWindow, 1035u, random, USI_RES_OK);
+					SendMessage(mGalviLioWindow, 1035u, random, USI_RES_OK);
 					// For Single Name but no contact-details match print out errors (cannot fix a USI without matching contact details)
 					if (lures.Result == LocateResultType.SingleNoContactMatch)
 					{
@@ -524,7 +508,7 @@ namespace USIV2
 			if (mMode == USImode.MODE_TEST)
 			{
 				// In test mode just send back to PowerPro a test USI telling it has been verified with success...
-				SendMessage(mPProWindow, 1030u, mPProClientID, USI_RES_OK);
+				SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
 				logfile.WriteLine("Verified (in test mode, no actual connection to the USI services was done).");
 				logfile.Flush();
 				logfile.Close();
@@ -666,7 +650,7 @@ namespace USIV2
 							if (dobRuleOK && lastNameMatch)
 							{
 								logfile.WriteLine("Setting USI verified flag to green.");
-								SendMessage(mPProWindow, 1030u, mPProClientID, USI_RES_OK);
+								SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
 							}
 							else
 							{
@@ -681,7 +665,7 @@ namespace USIV2
 							if (dobRuleOK && lastNameMatch && firstNameRuleOK)
 							{
 								logfile.WriteLine("Setting USI verified flag to green.");
-								SendMessage(mPProWindow, 1030u, mPProClientID, USI_RES_OK);
+								SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
 							}
 							else
 							{
@@ -701,7 +685,7 @@ namespace USIV2
 						if (dobRuleOK && firstNameRuleOK)
 						{
 							logfile.WriteLine("Setting USI verified flag to green.");
-							SendMessage(mPProWindow, 1030u, mPProClientID, USI_RES_OK);
+							SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
 						}
 						else
 						{

@@ -50,7 +50,7 @@ namespace USIV2
                     e = ServiceChannel.OpenWithAUSkey();
 
                     string[] names = new string[2] { mVerifyList[i].given_names, mVerifyList[i].surname };
-                    ItemsChoiceType3[] nameTypes = new ItemsChoiceType3[2] { ItemsChoiceType3.FirstName, ItemsChoiceType3.Surname };
+                    ItemsChoiceType3[] nameTypes = new ItemsChoiceType3[2] { ItemsChoiceType3.FirstName, ItemsChoiceType3.FamilyName };
                     string[] single = new string[1] { mVerifyList[i].single_name };
                     ItemsChoiceType3[] singleType = new ItemsChoiceType3[1] { ItemsChoiceType3.SingleName };
                     VerifyUSIType req;
@@ -77,7 +77,7 @@ namespace USIV2
                     {
                         //in test mode, do not update the client's ppro database. Signal the parent
                         //window we are OK.
-                        SendMessage(mPProWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
+                        SendMessage(mGalviLioWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
                         sw.WriteLine("Verified client No: " + mVerifyList[i].cli_id + " (in test mode, not updating PowerPro flags).");
 
                         continue;   //loop to next student in list
@@ -174,7 +174,7 @@ namespace USIV2
                                 if ((dobMatch) && (surnameMatch))
                                 {
                                     sw.WriteLine("Setting USI verified flag to green for " + searchName);
-                                    SendMessage(mPProWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
+                                    SendMessage(mGalviLioWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
                                 }
                                 else
                                     if (!dobMatch)
@@ -187,7 +187,7 @@ namespace USIV2
                                 if ((dobMatch) && (surnameMatch) && (otherIDNameMatch))
                                 {
                                     sw.WriteLine("Setting USI verified flag to green for " + searchName);
-                                    SendMessage(mPProWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
+                                    SendMessage(mGalviLioWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
                                 }
                                 else
                                     if (!dobMatch)
@@ -201,7 +201,7 @@ namespace USIV2
                         else if ((dobMatch) && (singleNameMatch))
                         {
                             sw.WriteLine("Setting USI verified flag to green for " + searchName);
-                            SendMessage(mPProWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
+                            SendMessage(mGalviLioWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
                         }
                         else
                             if (!dobMatch)
@@ -673,6 +673,7 @@ namespace USIV2
 
         private void doRenew(object sender, EventArgs e)
         {
+            ServiceChannel.setKeyPassword(edAUSpasswd.Text);
             log(ServiceChannel.renewAUSKey(edKeystore.Text,edAUSkey.Text), true);
         }
 

@@ -9,9 +9,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Abr.AuskeyManager;
-using ABR.SecurityTokenManager;
 using USIV2.USIservice;
-using USIV2.deviceregservice;
 
 namespace USIV2
 {

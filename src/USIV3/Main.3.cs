@@ -804,6 +804,7 @@ namespace USIV3
 
         private void doRenew(object sender, EventArgs e)
         {
+            ServiceChannel.setKeyPassword(edAUSpasswd.Text);
             log(ServiceChannel.renewAUSKey(edKeystore.Text, edAUSkey.Text), true);
         }
 

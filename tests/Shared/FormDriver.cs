@@ -21,14 +21,18 @@ public class FormDriver : IDisposable
     readonly string messageLog = Path.GetTempFileName();
     readonly System.Windows.Forms.Timer boxCloser = new System.Windows.Forms.Timer { Interval = 50 };
 
-    public FormDriver(Func<Form> create, string request)
+    /// <summary>Starts the form as a new process would: ServiceChannel's static state is reset.</summary>
+    public FormDriver(Type form, string request)
     {
+        foreach (FieldInfo field in form.Assembly.GetType(form.Namespace + ".ServiceChannel").GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+            if (!field.IsLiteral)
+                field.SetValue(null, null);
         File.Delete(messageLog);
         Environment.SetEnvironmentVariable("USER32_MESSAGE_LOG", messageLog);
         WriteRequest(Environment.GetCommandLineArgs()[1], request);
         boxCloser.Tick += (s, e) => CloseBoxes(Boxes);
         boxCloser.Start();
-        Form = create();
+        Form = (Form)Activator.CreateInstance(form);
         Form.Show();
         WaitIdle();
     }

@@ -1,112 +1,23 @@
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
+using System;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace USIV3.Tests
 {
-    // The jobs in test mode ([connect] TEST_mode=Y): no service is called, the host still gets
-    // its messages.
-    public class TestModeJobs
+    public class USIV3TestModeJobs : TestModeJobs
     {
-        public const string Verify = "[request]\ntype=V\nuser=tester\ncli_id=4711\nhandle=9001\ngiven=Jane\nsurname=Citizen\ndob=19900315\nusi=BUTLZP4MPT\n";
-        public const string Create = "[request]\ntype=C\nuser=tester\ncli_id=4711\nhandle=9001\ngiven=Jane\nsurname=Citizen\ndob=19900315\ngender=F\n"
-            + "city_of_birth=Sydney\nCOB=Australia\nemail=jane@example.com\nphone=0400000000\naddress=1 George St\ntown=Sydney\npostcode=2000\nstate=NSW\n";
-        public const string Locate = "[request]\ntype=L\nuser=tester\ncli_id=4711\nhandle=9001\ngiven=Jane\nsurname=Citizen\ndob=19900315\ngender=F\n"
-            + "COB=Australia (1101)\ncity_of_birth=Sydney\nemail=jane@example.com\nphone=0400000000\n";
-        public const string List = "[request]\ntype=M\nuser=tester\nhandle=9001\nrecs=2\n"
-            + "[request1]\ncli_id=11\ngiven=Jane\nsurname=Citizen\ndob=19900315\nusi=BUTLZP4MPT\n"
-            + "[request2]\ncli_id=12\ngiven=John\nsurname=Citizen\ndob=19910101\nusi=BUTLZP4MPU\n";
-
-        static FormDriver Start(string request)
+        protected override Type Form
         {
-            return new FormDriver(() => new Main(), FormDriver.Connect(true) + request);
+            get { return typeof(Main); }
         }
 
-        [Fact]
-        public void VerifyRequestTellsTheHost()
-        {
-            using (var run = Start(Verify))
-                Assert.Equal(new[] { "9001 1030 4711 200" }, run.Messages);
-        }
+        /// <summary>USIV3's locate finds the country of residence by its full name.</summary>
+        public static readonly string LocateAustralia = Locate.Replace("COB=Australia\n", "COB=Australia (1101)\n");
 
-        [Fact]
-        public void VerifyListTellsTheHostOfEachClient()
+        protected override string LocateRequest
         {
-            using (var run = Start(List))
-                Assert.Equal(new[] { "9001 1030 11 200", "9001 1030 12 200" }, run.Messages);
-        }
-
-        [Fact]
-        public void CreateWritesTheResultFileAndTellsTheHost()
-        {
-            using (var run = Start(Create))
-            {
-                Assert.Equal("Sydney", run.Text("edTOB"));
-                Assert.Equal("Australia (1101)", run.Text("cbCOB"));
-                run.Get<TextBox>("edDL_number").Text = "12345678";
-                run.Press("doCreateUSI");
-                string[] message = run.Messages.Single().Split(' ');
-                Assert.Equal(new[] { "9001", "1040", "200" }, new[] { message[0], message[1], message[3] });
-                var result = new USIV2.IniFile(Path.GetTempPath() + message[2] + ".ini");
-                Assert.Equal("4711", result.IniReadValue("usi", "cli_id"));
-                Assert.Equal("BUTLZP4MPT", result.IniReadValue("usi", "usi"));
-            }
-        }
-
-        [Fact]
-        public void CreateWithoutTownOfBirthSaysSoAndSendsNothing()
-        {
-            using (var run = Start(Create))
-            {
-                run.Get<TextBox>("edDL_number").Text = "12345678";
-                run.Get<TextBox>("edTOB").Text = "";
-                run.Press("doCreateUSI");
-                Assert.Equal(new[] { "Please enter the Student's town/city of birth." }, run.Boxes);
-                Assert.Empty(run.Messages);
-            }
-        }
-
-        [Fact]
-        public void LocateTellsTheHost()
-        {
-            using (var run = Start(Locate))
-            {
-                Assert.Equal("Citizen", run.Text("edLocSurname"));
-                run.Press("pbLocate_Click");
-                Assert.Equal(new[] { "9001 1035 4711 200" }, run.Messages);
-            }
-        }
-
-        [Fact]
-        public void WindowMessageTakesTheNextRequest()
-        {
-            using (var run = Start(Verify))
-            {
-                FormDriver.WriteRequest("31337", FormDriver.Connect(true) + Verify.Replace("cli_id=4711", "cli_id=4712"));
-                run.Post(0x0400 + 5, 31337, 1554);
-                Assert.Equal(new[] { "9001 1030 4711 200", "9001 1030 4712 200" }, run.Messages);
-            }
-        }
-
-        [Fact]
-        public void ClosingDeletesTheKeystoreCopy()
-        {
-            using (var run = Start(Verify))
-            {
-                string copy = run.Get<string>("mMyKeystore");
-                Assert.True(File.Exists(copy));
-                run.Form.Close();
-                Assert.False(File.Exists(copy));
-            }
-        }
-
-        [Fact]
-        public void NoArgumentSaysSo()
-        {
-            Assert.Equal(new[] { "MessageBox: No ini file supplied." }, NoArgumentLauncher.Run());
+            get { return LocateAustralia; }
         }
     }
 }
