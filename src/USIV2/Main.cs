@@ -616,6 +616,12 @@ namespace USIV2
         }
         public void log(String txt, bool startSection = false)
         {
+            // The worker thread logs too (test-mode create): its lines are added on the form's thread.
+            if (mmLog.InvokeRequired)
+            {
+                Invoke(new Action(() => log(txt, startSection)));
+                return;
+            }
             // The separator goes on its own line before the entry.
             if (startSection)
                 mmLog.Text += LOG_SEPARATOR + Environment.NewLine;

@@ -437,6 +437,12 @@ namespace USIV3
 
         public void log(string txt, bool startSection = false)
         {
+            // The worker thread logs too (test-mode create): its lines are added on the form's thread.
+            if (mmLog.InvokeRequired)
+            {
+                Invoke(new Action(() => log(txt, startSection)));
+                return;
+            }
             // The separator is appended with Text +=, which rebuilds the whole log text;
             // AppendText is used for ordinary lines.
             if (startSection)

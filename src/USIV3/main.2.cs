@@ -38,7 +38,7 @@ namespace USIV3 {
             Cursor.Current = Cursors.WaitCursor;
             if (mMode == USImode.MODE_TEST) {
                 // JUST TEST MODE - NO REAL CONNECTION TO USI SERVICE.
-                writer.WriteLine("USI Created (in test mode, no actual connection to the USI services was made)");
+                log("USI Created (in test mode, no actual connection to the USI services was made)", false);
                 // Test mode still follows the full hand-off: the fixed test USI is shown, written
                 // to a temp INI file and announced with message 1040. No service is contacted.
                 edUSI.Text = NEW_USI_TEST;

@@ -27,6 +27,7 @@ public static class StandIn
         AppDomain.CurrentDomain.ProcessExit += (s, e) => Stop();
         for (int i = 0; i < 200 && !Listening(); i++)
             Thread.Sleep(50);
+        Thread.Sleep(500);   // the port opens with the first of its two contracts' hosts
     }
 
     public static void Stop()
