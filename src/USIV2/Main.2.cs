@@ -115,8 +115,8 @@ namespace USIV2
 					logfile.WriteLine("Setting AUSKey password...");
 					worker.ReportProgress(0);
 					// Each step here has its own catch that writes the service's error detail,
-					// closes the log and returns without closing the channel. Only the general
-					// handler at the end closes the client and ServiceChannel.
+					// closes the log and returns. The finally at the end closes the client and
+					// ServiceChannel on every way out.
 					try
 					{
 						ServiceChannel.setKeyPassword(edAUSpasswd.Text);
@@ -159,9 +159,8 @@ namespace USIV2
 						logfile.WriteLine("CreateUSI returned an error:");
                         worker.ReportProgress(0);
 						logfile.WriteLine(createUSIError.Detail.Message);
-						// If the fault has no inner exception this line throws. The outer handler
-						// then logs that message instead and closes the channel.
-						logfile.WriteLine(createUSIError.InnerException.Message);
+						if (createUSIError.InnerException != null)
+							logfile.WriteLine(createUSIError.InnerException.Message);
 						this.worker.ReportProgress(0);
 						logfile.Flush();
 						logfile.Close();
@@ -277,6 +276,12 @@ namespace USIV2
 					if (client != null) ((ICommunicationObject)client).Close();
 					ServiceChannel.Close();
 				}
+				finally
+				{
+					// Closed on every way out; a second Close changes nothing.
+					if (client != null) ((ICommunicationObject)client).Close();
+					ServiceChannel.Close();
+				}
 			}
 		}
 		#endregion
@@ -325,7 +330,7 @@ namespace USIV2
 				string[] items;
 				ItemsChoiceType6[] itemsElementChoice;
 				// The middle name is sent only when its field is not empty. The first and family
-				// names are always sent, even when empty.
+				// names are sent unless a single name replaces them below.
 				if (edLocMiddle.Text != "")
 				{
 					items = new string[3]{edLocGiven.Text, edLocSurname.Text, edLocMiddle.Text};
@@ -354,6 +359,8 @@ namespace USIV2
 				if (edLocSinglename.Text != "")
 				{
 					items2[0] = edLocSinglename.Text;
+					personalDetails.Items = items2;
+					personalDetails.ItemsElementName = itemsElementChoice2;
 				}
 				else
 				{
@@ -482,6 +489,12 @@ namespace USIV2
 					logfile.Close();
 				}
 				catch (Exception ex) { }
+				if (client != null) ((ICommunicationObject)client).Close();
+				ServiceChannel.Close();
+			}
+			finally
+			{
+				// Closed on every way out; a second Close changes nothing.
 				if (client != null) ((ICommunicationObject)client).Close();
 				ServiceChannel.Close();
 			}
@@ -710,6 +723,12 @@ namespace USIV2
 					logfile.Flush();
 					logfile.Close(); }
 				catch (Exception ex) { }
+				if (client != null) ((ICommunicationObject)client).Close();
+				ServiceChannel.Close();
+			}
+			finally
+			{
+				// Closed on every way out; a second Close changes nothing.
 				if (client != null) ((ICommunicationObject)client).Close();
 				ServiceChannel.Close();
 			}

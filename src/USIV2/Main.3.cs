@@ -226,6 +226,14 @@ namespace USIV2
                         ((ICommunicationObject)e).Close();
                     ServiceChannel.Close();
                 } //catch
+                finally
+                {
+                    // Each student's channel is closed before the next one opens; a second Close
+                    // changes nothing.
+                    if (e != null)
+                        ((ICommunicationObject)e).Close();
+                    ServiceChannel.Close();
+                }
 
 
             } //for int i
@@ -319,16 +327,20 @@ namespace USIV2
                 worker.ReportProgress(0);
 
                 GetNonDvsDocumentTypesResponseType response = myResponse.GetNonDvsDocumentTypesResponse1;
-                cbNonDVSdocType.Items.Clear();
-                int i;
-                string itemText;
-                // Insert at i right after Clear keeps the service's order. Each entry reads "Id -
-                // DocumentType", a format that cbNonDVSdocType_SelectedIndexChanged depends on.
-                for (i = 0; i < response.NonDvsDocumentTypes.Count(); i++)
+                // This runs on the worker thread: the list is filled on the form's thread.
+                Invoke(new Action(() =>
                 {
-                    itemText = response.NonDvsDocumentTypes[i].Id + " - " + response.NonDvsDocumentTypes[i].DocumentType;
-                    cbNonDVSdocType.Items.Insert(i,itemText);
-                }
+                    cbNonDVSdocType.Items.Clear();
+                    int i;
+                    string itemText;
+                    // Insert at i right after Clear keeps the service's order. Each entry reads "Id -
+                    // DocumentType", a format that cbNonDVSdocType_SelectedIndexChanged depends on.
+                    for (i = 0; i < response.NonDvsDocumentTypes.Count(); i++)
+                    {
+                        itemText = response.NonDvsDocumentTypes[i].Id + " - " + response.NonDvsDocumentTypes[i].DocumentType;
+                        cbNonDVSdocType.Items.Insert(i,itemText);
+                    }
+                }));
 
 
                 sw.Flush();
@@ -345,6 +357,13 @@ namespace USIV2
                 catch (Exception)
                 {
                 }
+                if (e != null)
+                    ((ICommunicationObject)e).Close();
+                ServiceChannel.Close();
+            }
+            finally
+            {
+                // Closed on every way out; a second Close changes nothing.
                 if (e != null)
                     ((ICommunicationObject)e).Close();
                 ServiceChannel.Close();
@@ -665,6 +684,12 @@ namespace USIV2
 
         private void doLoadNonDVSdocs(object sender, EventArgs e)
         {
+            if (worker.IsBusy)
+            {
+                MessageBox.Show("Please wait for the current request to end before submiting a new one.");
+                return;
+            }
+
             mAction = USIaction.ACTION_LOAD_DOCS;
             pbClose.Enabled = false;
             pbCloseC.Enabled = false;

@@ -432,15 +432,14 @@ namespace USIV2
                 int n = cbCOB.Items.IndexOf(COB);
                 if (n >= 0)
                     cbCOB.SelectedIndex = n;
-                else
+                else if (COB != "")
                 {
                     // country name not found perfectly - try to guess
                     String cobU = COB.ToUpper();
                     int Q = 0;
                     // Case-insensitive fallback that takes the first item where either string
                     // contains the other. For example, "Korea" picks the first list entry
-                    // containing "KOREA". An empty COB matches item 0, because every string
-                    // contains the empty string.
+                    // containing "KOREA". An empty COB is not guessed: every string contains it.
                     foreach (Object obj in cbCOB.Items)
                     {
                         if (obj.ToString().ToUpper().Contains(cobU))
@@ -520,7 +519,7 @@ namespace USIV2
                 int n = cbLocCOB.Items.IndexOf(COB);
                 if (n >= 0)
                     cbLocCOB.SelectedIndex = n;
-                else
+                else if (COB != "")
                 {
                     // country name not found perfectly - try to guess
                     String cobU = COB.ToUpper();
@@ -740,25 +739,22 @@ namespace USIV2
                         return;
                     }
                     int z;
-                    // A single digit is zero-padded with no range check. Longer input must parse
-                    // as an integer no greater than 12. Empty input fails the parse.
+                    // A single digit is zero-padded first. The month must then parse as an integer
+                    // from 1 to 12. Empty input fails the parse.
                     if (edMC_expMonth.Text.Length == 1)
                         edMC_expMonth.Text = "0" + edMC_expMonth.Text;
-                    else
+                    // ensure entered data is from 1 to 12
+                    if (!Int32.TryParse(edMC_expMonth.Text, out z))
                     {
-                        // ensure entered data is not "greater than 12"
-                        if (!Int32.TryParse(edMC_expMonth.Text, out z))
-                        {
-                            edMC_expMonth.Focus();
-                            MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
-                            return;
-                        }
-                        if (Int32.Parse(edMC_expMonth.Text) > 12)
-                        {
-                            edMC_expMonth.Focus();
-                            MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
-                            return;
-                        }
+                        edMC_expMonth.Focus();
+                        MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
+                        return;
+                    }
+                    if (Int32.Parse(edMC_expMonth.Text) > 12 || z < 1)
+                    {
+                        edMC_expMonth.Focus();
+                        MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
+                        return;
                     }
                     if (edMC_ref.Text.Length != 1)
                     {
@@ -824,8 +820,8 @@ namespace USIV2
                 }
                 else if (cbDocType.SelectedIndex == DOC_NONDVS)
                 {
-                    // This tests that the list has items, not that one is selected.
-                    if (cbNonDVSdocType.Items.Count == 0)
+                    // A document type must be selected from the loaded list.
+                    if (cbNonDVSdocType.SelectedIndex < 0)
                     {
                         cbNonDVSdocType.Focus();
                         MessageBox.Show("Please select the Non DVS Document type used.");

@@ -31,7 +31,7 @@ namespace USIV2
         private static bool mIsCurrent = false;
         private static bool mIsExpired = false;
         private static DateTime mExpiryDate;
-        private static string mLastError;
+        private static string mLastError = "";
 
         public static bool getIsCurrent()
         {
@@ -64,11 +64,12 @@ namespace USIV2
         public static void setKeyPassword(string aPassword)
         {
             mKeyPassword = aPassword;
+            // The password is checked again on its next use.
+            mKeySecurePassword = null;
         }
 
         /// <summary>
-        /// mLastError starts as null, which is not equal to "", so this reports an error before any
-        /// key load has run.
+        /// mLastError starts as "", so this reports no error before any key load has run.
         /// </summary>
         public static bool isError()
         {
@@ -82,11 +83,14 @@ namespace USIV2
 
 
         /// <summary>
-        /// Builds the factory only once. The key status is read only at that point, so later
-        /// changes to the key settings need Close first.
+        /// Builds the factory once its key has loaded. The key status is read only at that point, so
+        /// later changes to the key settings need Close first.
         /// </summary>
         static void EnsureChannelFactoryOpenWithAUSkey()
         {
+            // A factory whose key did not load is dropped, so the key is loaded again.
+            if (isError())
+                Close();
             if (_channelFactory == null)
             {
                 _channelFactory = new ChannelFactory<IUSIService>(EndpointConfigurationName);
@@ -102,8 +106,8 @@ namespace USIV2
                 // Check that the AUSkey is valid
                 if (credentials.ClientCertificate.Certificate != null)
                 {
-                    // With no certificate the factory is left unopened but still cached, and later
-                    // calls reuse it without reloading the key.
+                    // With no certificate the factory is left unopened; the next call loads the key
+                    // again.
                     _channelFactory.Open();
                 }
             }
@@ -162,7 +166,7 @@ namespace USIV2
                         // the message tells the user to swap the files by hand.
                         var newpath = ks_path + "_new";
                         msg += "\r\nValid and modified Keystore. Saving ...";
-                        using (var fileStream = File.OpenWrite(newpath))
+                        using (var fileStream = File.Create(newpath))
                         {
                             msg = msg + "\r\nSaving as " + newpath;
                             keyStore.Save(fileStream);
@@ -230,8 +234,8 @@ namespace USIV2
 
 
         /// <summary>
-        /// The password is converted and checked only on the first call and then cached, so
-        /// changing mKeyPassword afterwards has no effect.
+        /// The password is converted and checked on its first use after setKeyPassword and then
+        /// cached until the next setKeyPassword; a wrong one is not kept.
         /// </summary>
         private static SecureString GetAUSkeyPassword(AbrKeyStore keyStore)
         {
@@ -240,22 +244,28 @@ namespace USIV2
                 mKeySecurePassword = new SecureString();
                 foreach (var letter in mKeyPassword.ToCharArray())
                     mKeySecurePassword.AppendChar(letter);
-                // A wrong password still leaves the cached value set, so the next call returns it
-                // without rechecking.
                 if (!keyStore.IsCorrectPassword(mKeySecurePassword))
+                {
+                    mKeySecurePassword = null;
                     throw new IncorrectPasswordException();
+                }
             }
             return mKeySecurePassword;
         }
 
         public static void Close()
         {
-            if (_channelFactory != null)
-                _channelFactory.Close();
-
-            // The factory is cleared so the next OpenWithAUSkey reloads the key and rebuilds the
-            // factory.
-            _channelFactory = null;
+            try
+            {
+                if (_channelFactory != null)
+                    _channelFactory.Close();
+            }
+            finally
+            {
+                // The factory is cleared, even when closing it fails, so the next OpenWithAUSkey
+                // reloads the key and rebuilds the factory.
+                _channelFactory = null;
+            }
         }
     }
 }

@@ -288,8 +288,13 @@ namespace USIV3
                catch (Exception)
                { 
                }
-               // Closing here happens only after an exception. On the normal path the client and
-               // channel are left open for the next iteration, which opens again.
+               if (client != null) ((ICommunicationObject)client).Close();
+               ServiceChannel.Close();
+            }
+            finally
+            {
+               // Each entry's client and channel are closed before the next entry opens again; a
+               // second Close changes nothing.
                if (client != null) ((ICommunicationObject)client).Close();
                ServiceChannel.Close();
             }
@@ -422,17 +427,20 @@ namespace USIV3
 
 
             // The combo box is cleared only after a successful response, so a failed load keeps
-            // the previous list.
-            cbNonDVSdocType.Items.Clear();
-
-            for (int i = 0; i < result.NonDvsDocumentTypes.Count(); i++)
+            // the previous list. This runs on the worker thread: the list is filled on the form's.
+            Invoke(new Action(() =>
             {
-               // Entries have the form "Id - DocumentType". cbNonDVSdocType_SelectedIndexChanged
-               // looks for " - other" in this text to show the description field.
-               string entry = result.NonDvsDocumentTypes[i].Id + " - " + result.NonDvsDocumentTypes[i].DocumentType;
+               cbNonDVSdocType.Items.Clear();
 
-               cbNonDVSdocType.Items.Insert(i, entry);
-            }
+               for (int i = 0; i < result.NonDvsDocumentTypes.Count(); i++)
+               {
+                  // Entries have the form "Id - DocumentType". cbNonDVSdocType_SelectedIndexChanged
+                  // looks for " - other" in this text to show the description field.
+                  string entry = result.NonDvsDocumentTypes[i].Id + " - " + result.NonDvsDocumentTypes[i].DocumentType;
+
+                  cbNonDVSdocType.Items.Insert(i, entry);
+               }
+            }));
             log.Flush();
             log.Close();
          }
@@ -446,6 +454,12 @@ namespace USIV3
             }
             catch (Exception)
             { }
+            if (client != null) ((ICommunicationObject)client).Close();
+            ServiceChannel.Close();
+         }
+         finally
+         {
+            // Closed on every way out; a second Close changes nothing.
             if (client != null) ((ICommunicationObject)client).Close();
             ServiceChannel.Close();
          }
@@ -788,12 +802,14 @@ namespace USIV3
             Application.DoEvents();
         }
 
-        /// <summary>
-        /// There is no IsBusy check here, so RunWorkerAsync throws if another request is still
-        /// running.
-        /// </summary>
         private void doLoadNonDVSdocs(object sender, EventArgs e)
         {
+            if (worker.IsBusy)
+            {
+                MessageBox.Show("Please wait for the current request to end before submiting a new one.");
+                return;
+            }
+
             mAction = USIaction.ACTION_LOAD_DOCS;
 
             pbClose.Enabled = false;

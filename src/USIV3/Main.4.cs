@@ -65,10 +65,10 @@ namespace USIV3
             edBC_DatePrinted.CustomFormat = "dd/MM/yyyy";
 
             DateTime startOfToday = DateTime.Now.Date;
-            // Both birth-certificate dates cannot be set earlier than today. Setting MinDate
+            // Both birth-certificate dates cannot be set later than today. Setting MaxDate
             // before Value keeps the assignment within range.
-            edBC_Date.MinDate = startOfToday;
-            edBC_DatePrinted.MinDate = startOfToday;
+            edBC_Date.MaxDate = startOfToday;
+            edBC_DatePrinted.MaxDate = startOfToday;
 
             edBC_Date.Value = startOfToday;
             edBC_DatePrinted.Value = startOfToday;
@@ -313,6 +313,12 @@ namespace USIV3
                     break;
                 case "shtDVS":
                     val_NOT_NULL(ref bFault, cbNonDVSdocType, label31);
+                    // Index 0 is the "Select…" placeholder, which is no document type.
+                    if (cbNonDVSdocType.SelectedIndex == 0)
+                    {
+                        label31.ForeColor = Color.Red;
+                        bFault = false;
+                    }
                     // The description box is visible only when the third non-DVS option is chosen,
                     // so it is required only then.
                     if (lblNonDVSdocDesc.Visible == true)
@@ -631,13 +637,13 @@ namespace USIV3
         }
 
         /// <summary>
-        /// The postcode rules apply only while the first entry of the country-of-residence list is
-        /// selected. Any other country, or no selection (-1), skips the postcode checks entirely.
+        /// The postcode rules apply only while an Australian country of residence is selected. Any
+        /// other country, or no selection, skips the postcode checks entirely.
         /// When they apply, the postcode must be exactly 4 characters of digits or spaces.
         /// </summary>
         private void val_Postcode(ref bool bFault, TextBox ctrl, Label lbl)
         {
-            if (cbCOR.SelectedIndex == 0)
+            if (cbCOR.Text.IndexOf("Australia") == 0)
             {
                 if (String.IsNullOrWhiteSpace(ctrl.Text))
                 {

@@ -1122,7 +1122,6 @@ namespace USIV3
             this.edVerUSI.Location = new System.Drawing.Point(140, 121);
             this.edVerUSI.MaxLength = 10;
             this.edVerUSI.Name = "edVerUSI";
-            this.edVerUSI.ReadOnly = true;
             this.edVerUSI.Size = new System.Drawing.Size(244, 20);
             this.edVerUSI.TabIndex = 4;
             // 

@@ -279,9 +279,9 @@ namespace USIV3
                 cbCOB.SelectedIndex = -1;
                 // An exact match is tried first; the loop then accepts the first item that
                 // contains the given text or is contained by it, so "Aus" picks the first country
-                // whose name includes "AUS".
+                // whose name includes "AUS". An empty COB is not guessed: every name contains it.
                 int myCOB123 = cbCOB.Items.IndexOf(COB);
-                if (myCOB123 < 0)
+                if (myCOB123 < 0 && COB != "")
                 {
                     string match = COB.ToUpper();
                     int index = 0;
@@ -565,17 +565,17 @@ namespace USIV3
                         return;
                     }
                     int myInt;
-                    // A one-digit month is padded with a leading zero and then accepted without
-                    // the range check, so "0" becomes "00".
+                    // A one-digit month is padded with a leading zero and then checked as well, so
+                    // "0" becomes "00" and is refused.
                     if (edMC_expMonth.Text.Length == 1)
                         edMC_expMonth.Text = "0" + edMC_expMonth.Text;
-                    else if (!int.TryParse(edMC_expMonth.Text, out myInt))
+                    if (!int.TryParse(edMC_expMonth.Text, out myInt))
                     {
                         edMC_expMonth.Focus();
                         MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
                         return;
                     }
-                    else if (int.Parse(edMC_expMonth.Text) > 12)
+                    else if (int.Parse(edMC_expMonth.Text) > 12 || myInt < 1)
                     {
                         edMC_expMonth.Focus();
                         MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
@@ -635,7 +635,7 @@ namespace USIV3
                     }
                     break;
                 case DOC_NONDVS:
-                    if (cbNonDVSdocType.Items.Count == 0)
+                    if (cbNonDVSdocType.SelectedIndex < 0)
                     {
                         cbNonDVSdocType.Focus();
                         MessageBox.Show("Please select the Non DVS Document type used.");

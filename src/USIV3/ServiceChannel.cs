@@ -57,14 +57,14 @@ namespace USIV3
 
         public static void setKeyPassword(string aPassword)
         {
-            // The password is read only when the cached SecureString is first built; calling this
-            // afterwards does not change the password used.
+            // The password is checked again on its next use.
             mKeyPassword = aPassword;
+            mKeySecurePassword = null;
         }
 
         /// <summary>
-        /// Only an empty string counts as no error. mLastError starts as null, so this returns true
-        /// until a certificate load succeeds.
+        /// Only an empty string counts as no error. mLastError starts as "", so this returns false
+        /// until a key load or renewal fails.
         /// </summary>
         public static bool isError()
         {
@@ -90,10 +90,13 @@ namespace USIV3
         static bool mIsCurrent;
         static bool mIsExpired;
         static DateTime mExpiryDate;
-        static string mLastError;
+        static string mLastError = "";
 
         static void EnsureChannelFactoryOpenWithAUSkey()
         {
+            // A factory whose key did not load is dropped, so the key is loaded again.
+            if (isError())
+                Close();
             if (_channelFactory == null)
             {
                 // Create the WCF service channel factory. The one with hardcoded USI certificate
@@ -104,8 +107,7 @@ namespace USIV3
                 // one from AUSkey, otherwise USI webservice will reject the connection.
                 ClientCredentials behavior = (ClientCredentials)_channelFactory.Endpoint.Behaviors[typeof(ClientCredentials)];
                 // The factory is opened only when a certificate was loaded, but it stays non-null
-                // either way. Later calls reuse it without another lookup until Close clears it,
-                // so check isError after opening.
+                // either way; isError then tells, and the next call loads the key again.
                 if ((behavior.ClientCertificate.Certificate = GetAUSkeyClientCertificate()) != null)
                     _channelFactory.Open();
             }
@@ -168,7 +170,7 @@ namespace USIV3
                             // hand.
                             string newPath = ks_path + "_new";
                             debug_text += "\r\nValid and modified Keystore. Saving ...";
-                            using (FileStream fs = System.IO.File.OpenWrite(newPath))
+                            using (FileStream fs = System.IO.File.Create(newPath))
                             {
                                 debug_text = debug_text + "\r\nSaving as " + newPath;
                                 ks.Save(fs);  // <-- saving updated M2M device here.
@@ -215,7 +217,9 @@ namespace USIV3
             string datestamp = DateTime.Now.ToString("yyyyMMddHHmmssffff");
             AbrProperties.SetSoftwareInfo("Ixsanor", "PowerPro RTO", "3.0", datestamp);
 
-            AbrKeyStore ks  = new AbrKeyStore(ks_fs);
+            AbrKeyStore ks;
+            using (ks_fs)   // the keystore is read whole here, as in renewAUSKey
+                ks = new AbrKeyStore(ks_fs);
 
             try
             {
@@ -244,8 +248,8 @@ namespace USIV3
 
         static SecureString GetAUSkeyPassword(AbrKeyStore keyStore)
         {
-            // The SecureString is built and checked only on the first call and is never reset in
-            // this class. Later calls return the cached value without checking it again.
+            // The SecureString is built and checked on the first call after setKeyPassword; later
+            // calls return the cached value without checking it again. A wrong one is not kept.
             if (mKeySecurePassword == null)
             {
                 mKeySecurePassword = new SecureString();
@@ -257,6 +261,7 @@ namespace USIV3
 
                 if (keyStore.IsCorrectPassword(mKeySecurePassword) == false)
                 {
+                    mKeySecurePassword = null;
                     ShowMessage("GetAUSkeyPassword(): Incorrect Password!");
                     throw new IncorrectPasswordException();
                 }
@@ -266,12 +271,17 @@ namespace USIV3
 
         public static void Close()
         {
-            if (_channelFactory != null)
-                _channelFactory.Close();
-
-            // Clearing the field makes the next OpenWithAUSkey build a new factory and reload the
-            // certificate, for example after a renewal.
-            _channelFactory = null;
+            try
+            {
+                if (_channelFactory != null)
+                    _channelFactory.Close();
+            }
+            finally
+            {
+                // Clearing the field, even when closing fails, makes the next OpenWithAUSkey build
+                // a new factory and reload the certificate, for example after a renewal.
+                _channelFactory = null;
+            }
         }
 
     }   // class

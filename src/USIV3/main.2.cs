@@ -60,7 +60,7 @@ namespace USIV3 {
 
                 // Everything that touches the service sits in this try. The inner catches return
                 // early after logging. Anything they miss falls to the two handlers at the end,
-                // and only the general Exception handler closes the client and ServiceChannel.
+                // and the finally closes the client and ServiceChannel on every way out.
                 try {
                 // cbDocType indexes map to documents in this order: 0 driver licence, 1 Medicare,
                 // 2 passport, 3 birth certificate, 4 visa. Any other index produces no DVS
@@ -171,7 +171,8 @@ namespace USIV3 {
                         writer.WriteLine("CreateUSI returned an error:");
                         worker.ReportProgress(0);
                         writer.WriteLine(ex.Detail.Message);
-                        writer.WriteLine(ex.InnerException.Message);
+                        if (ex.InnerException != null)
+                            writer.WriteLine(ex.InnerException.Message);
                         worker.ReportProgress(0);
                         writer.Flush();
                         writer.Close();
@@ -277,8 +278,8 @@ namespace USIV3 {
                         worker.ReportProgress(100);
                     }
 
-                    // This is reached only when no earlier catch has returned. Here the log is
-                    // closed but the client is not.
+                    // This is reached only when no earlier catch has returned. The finally below
+                    // closes the client.
                     LogAusKeyStatus();
                     writer.Flush();
                     writer.Close();
@@ -324,6 +325,12 @@ namespace USIV3 {
                     // The client is closed only if OpenWithAUSkey had returned one.
                     // ServiceChannel.Close() is always called here, whether or not the channel was
                     // opened.
+                    if (client != null)
+                        ((ICommunicationObject)client).Close();
+                    ServiceChannel.Close();
+                }
+                finally {
+                    // Closed on every way out; a second Close changes nothing.
                     if (client != null)
                         ((ICommunicationObject)client).Close();
                     ServiceChannel.Close();
@@ -507,15 +514,12 @@ namespace USIV3 {
                         writer.WriteLine(ex.Message);
 
 
-                        // When the inner exception is a FaultException, the writer is closed
-                        // inside this branch. The writes that follow it then throw and are caught
-                        // just below.
+                        // When the inner exception is a FaultException, its message is written too.
                         if (ex.InnerException is FaultException)
                         {
                             FaultException fex = ex.InnerException as FaultException;
                             writer.WriteLine(fex.Message);
                             writer.Flush();
-                            writer.Close();
                         }
                         writer.WriteLine(ex.StackTrace);
                         LogAusKeyStatus();
@@ -530,6 +534,12 @@ namespace USIV3 {
                     if (client != null)
                         ((ICommunicationObject)client).Close();
 
+                    ServiceChannel.Close();
+                }
+                finally {
+                    // Closed on every way out; a second Close changes nothing.
+                    if (client != null)
+                        ((ICommunicationObject)client).Close();
                     ServiceChannel.Close();
                 }
                 worker.ReportProgress(0);
@@ -629,7 +639,8 @@ namespace USIV3 {
                     catch (FaultException<ErrorType> ex) {
                         writer.WriteLine("VerifyUSI returned a FaultException");
                         writer.WriteLine(ex.Detail.Message);
-                        writer.WriteLine("Inner Exception: " + ex.InnerException.Message);
+                        if (ex.InnerException != null)
+                            writer.WriteLine("Inner Exception: " + ex.InnerException.Message);
                         writer.Flush();
                         writer.Close();
 
@@ -794,6 +805,12 @@ namespace USIV3 {
                     if (client != null)
                         ((ICommunicationObject)client).Close();
 
+                    ServiceChannel.Close();
+                }
+                finally {
+                    // Closed on every way out; a second Close changes nothing.
+                    if (client != null)
+                        ((ICommunicationObject)client).Close();
                     ServiceChannel.Close();
                 }
             }

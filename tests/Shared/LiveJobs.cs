@@ -148,7 +148,9 @@ public abstract class LiveJobs<TProgram> where TProgram : ProgramUnderTest, new(
         using (var run = Start(Person(ProgramUnderTest.Create, Unique("Fay"), Unique("Ma")), FormDriver.Connect(false) + "DVS_ovrd=Y\n"))
         {
             Program.CompleteCreate(run);
+            Control.CheckForIllegalCrossThreadCalls = true;   // the list is the form thread's
             run.Press("doLoadNonDVSdocs");
+            Control.CheckForIllegalCrossThreadCalls = false;
             ComboBox documents = run.Get<ComboBox>("cbNonDVSdocType");
             Assert.Contains("1 - Other", documents.Items.Cast<string>());
             documents.SelectedItem = "1 - Other";
@@ -165,12 +167,14 @@ public abstract class LiveJobs<TProgram> where TProgram : ProgramUnderTest, new(
     public void RenewSavesTheRenewedKeystoreBesideTheOriginal()
     {
         string keystore = Keystore(DateTime.Today.AddDays(30));
+        File.WriteAllText(keystore + "_new", File.ReadAllText(keystore) + string.Concat(Enumerable.Repeat("stale\n", 2000)));   // an older, longer one
         using (var run = Start(ProgramUnderTest.Verify, FormDriver.Connect(true).Replace(FormDriver.Keystore, keystore)))
         {
             run.Press("doRenew");
             Assert.Contains("Renew request returned true.", run.Log);
             Assert.Contains(Program.SavedTo + keystore + "_new", run.Log);
             Assert.Contains("notAfter=" + DateTime.Today.AddDays(30).AddYears(2).ToString("yyyy-MM-dd"), File.ReadAllText(keystore + "_new"));
+            Assert.DoesNotContain("stale", File.ReadAllText(keystore + "_new"));
         }
     }
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using USIV2;
 using Xunit;
@@ -20,7 +21,10 @@ public abstract class TestModeJobs<TProgram> where TProgram : ProgramUnderTest, 
     public void VerifyRequestTellsTheHost()
     {
         using (var run = Start(ProgramUnderTest.Verify))
+        {
             Assert.Equal(new[] { "9001 1030 4711 200" }, run.Messages);
+            Assert.False(run.Get<TextBox>("edVerUSI").ReadOnly);
+        }
     }
 
     [Fact]
@@ -43,6 +47,26 @@ public abstract class TestModeJobs<TProgram> where TProgram : ProgramUnderTest, 
             var result = new IniFile(Path.GetTempPath() + message[2] + ".ini");
             Assert.Equal("4711", result.IniReadValue("usi", "cli_id"));
             Assert.Equal("BUTLZP4MPT", result.IniReadValue("usi", "usi"));
+        }
+    }
+
+    [Fact]
+    public void CreateWithoutCountryOfBirthGuessesNoCountry()
+    {
+        using (var run = Start(ProgramUnderTest.Create.Replace("COB=Australia\n", "")))
+            Assert.Contains(run.Text("cbCOB"), new[] { "", "Australia (1101)" });
+    }
+
+    [Fact]
+    public void LoadingTheDocumentsWhileARequestRunsSaysSo()
+    {
+        using (var run = Start(ProgramUnderTest.Create))
+        {
+            MethodInfo load = run.Form.GetType().GetMethod("doLoadNonDVSdocs", BindingFlags.Instance | BindingFlags.NonPublic);
+            load.Invoke(run.Form, new object[] { null, EventArgs.Empty });
+            load.Invoke(run.Form, new object[] { null, EventArgs.Empty });
+            run.WaitIdle();
+            Assert.Equal(new[] { "Please wait for the current request to end before submiting a new one." }, run.Boxes);
         }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -58,6 +59,37 @@ namespace USIV2.Tests
             DateTime notAfter = DateTime.Today.AddDays(30);
             using (var run = Start(Verify("BUTLZP4MPT", "Jane", "Citizen"), FormDriver.Connect(false).Replace(FormDriver.Keystore, Keystore(notAfter))))
                 Assert.Equal("AUSKey status: ready for renewal. Please renew this Device AUSKey before " + notAfter.ToString("d MMM yyyy"), run.Text("lblAusKeyMsg"));
+        }
+
+        [Fact]
+        public void LocateSendsTheSingleNameInPlaceOfTheOthers()
+        {
+            string single = Unique("Mono"), usi;
+            using (var run = Start(ProgramUnderTest.Create.Replace("given=Jane\nsurname=Citizen\n", "single=" + single + "\n")))
+            {
+                Program.CompleteCreate(run);
+                run.Press("doCreateUSI");
+                usi = ResultFile(run.Messages.Single(), "1040").IniReadValue("usi", "usi");
+            }
+            // The Locate button asks for a given name and surname as well.
+            using (var run = Start(Program.LocateRequest.Replace("surname=Citizen\n", "surname=Citizen\nsingle=" + single + "\n")))
+            {
+                Program.CompleteLocate(run);
+                run.Press("pbLocate_Click");
+                Assert.Equal(usi, ResultFile(run.Messages.Single(), "1035").IniReadValue("usi", "usi"));
+            }
+        }
+
+        [Fact]
+        public void VerifyAfterAWrongPasswordUsesTheCorrectedOne()
+        {
+            using (var run = Start(Verify("BUTLZP4MPT", "Jane", "Citizen"), FormDriver.Connect(false, "wrong")))
+            {
+                Assert.Equal("AUSKey Status: current. Valid until: 1 Jan 0001.", run.Text("lblAusKeyMsg"));
+                run.Get<TextBox>("edAUSpasswd").Text = "Password1!";
+                run.Press("doVerify");
+                Assert.Equal("AUSKey Status: current. Valid until: 31 Dec 2028.", run.Text("lblAusKeyMsg"));
+            }
         }
     }
 }
