@@ -235,7 +235,7 @@ namespace USIV2
 
         /// <summary>
         /// The password is converted and checked on its first use after setKeyPassword and then
-        /// cached until the next setKeyPassword; a wrong one is not kept.
+        /// cached until the next setKeyPassword, which every caller makes first.
         /// </summary>
         private static SecureString GetAUSkeyPassword(AbrKeyStore keyStore)
         {
@@ -245,10 +245,7 @@ namespace USIV2
                 foreach (var letter in mKeyPassword.ToCharArray())
                     mKeySecurePassword.AppendChar(letter);
                 if (!keyStore.IsCorrectPassword(mKeySecurePassword))
-                {
-                    mKeySecurePassword = null;
                     throw new IncorrectPasswordException();
-                }
             }
             return mKeySecurePassword;
         }

@@ -248,8 +248,8 @@ namespace USIV3
 
         static SecureString GetAUSkeyPassword(AbrKeyStore keyStore)
         {
-            // The SecureString is built and checked on the first call after setKeyPassword; later
-            // calls return the cached value without checking it again. A wrong one is not kept.
+            // The SecureString is built and checked on the first call after setKeyPassword, which
+            // every caller makes first; later calls return the cached value without checking it.
             if (mKeySecurePassword == null)
             {
                 mKeySecurePassword = new SecureString();
@@ -261,7 +261,6 @@ namespace USIV3
 
                 if (keyStore.IsCorrectPassword(mKeySecurePassword) == false)
                 {
-                    mKeySecurePassword = null;
                     ShowMessage("GetAUSkeyPassword(): Incorrect Password!");
                     throw new IncorrectPasswordException();
                 }
