@@ -77,7 +77,7 @@ namespace USIV2
                     {
                         //in test mode, do not update the client's ppro database. Signal the parent
                         //window we are OK.
-                        SendMessage(mGalviLioWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
+                        SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
                         sw.WriteLine("Verified client No: " + mVerifyList[i].cli_id + " (in test mode, not updating PowerPro flags).");
 
                         continue;   //loop to next student in list
@@ -174,7 +174,7 @@ namespace USIV2
                                 if ((dobMatch) && (surnameMatch))
                                 {
                                     sw.WriteLine("Setting USI verified flag to green for " + searchName);
-                                    SendMessage(mGalviLioWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
+                                    SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
                                 }
                                 else
                                     if (!dobMatch)
@@ -187,7 +187,7 @@ namespace USIV2
                                 if ((dobMatch) && (surnameMatch) && (otherIDNameMatch))
                                 {
                                     sw.WriteLine("Setting USI verified flag to green for " + searchName);
-                                    SendMessage(mGalviLioWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
+                                    SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
                                 }
                                 else
                                     if (!dobMatch)
@@ -201,7 +201,7 @@ namespace USIV2
                         else if ((dobMatch) && (singleNameMatch))
                         {
                             sw.WriteLine("Setting USI verified flag to green for " + searchName);
-                            SendMessage(mGalviLioWindow, 1030, mVerifyList[i].cli_id, USI_RES_OK);
+                            SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
                         }
                         else
                             if (!dobMatch)
@@ -523,18 +523,18 @@ namespace USIV2
             int i = cbDocType.SelectedIndex;
             // The first six document types map one to one onto tab pages. Any later type hides the
             // tabs and resets them to page 0.
-            tabDoc.Visible = (i < 6);
-            if (i < 6)
+            tabDoc.Visible = (i < MAX_DOC_TYPE);
+            if (i < MAX_DOC_TYPE)
                 tabDoc.SelectedIndex = i;
             else
-                tabDoc.SelectedIndex = 0;
+                tabDoc.SelectedIndex = DOC_DRIVERSLIC;
         }
 
         private void tabDoc_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The inequality check stops this handler and cbDocType_SelectedIndexChanged from
             // setting each other again in a loop.
-            if ((cbDocType.SelectedIndex < 6) && (cbDocType.SelectedIndex != tabDoc.SelectedIndex))
+            if ((cbDocType.SelectedIndex < MAX_DOC_TYPE) && (cbDocType.SelectedIndex != tabDoc.SelectedIndex))
                 cbDocType.SelectedIndex = tabDoc.SelectedIndex;
         }
 

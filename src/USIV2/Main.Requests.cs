@@ -57,7 +57,7 @@ namespace USIV2
 				ini.IniWriteValue("usi", "usi", NEW_USI_TEST);
 				// Message 1040 carries the temp-file number in wParam and the result code 200 in
 				// lParam, so the host can open the matching ini file.
-				SendMessage(mGalviLioWindow, 1040u, random, USI_RES_OK);
+				SendMessage(mGalviLioWindow, WM_USICREATED, random, USI_RES_OK);
 				logfile.Flush();
 				logfile.Close();
 				return;
@@ -71,9 +71,9 @@ namespace USIV2
 					// The list index picks the identity document type: 0 driver licence, 1
 					// Medicare, 2 passport, 3 birth certificate, 4 visa. Any other index leaves
 					// doc null, and the request then goes out as a non-DVS document type.
-					if (cbDocType.SelectedIndex == 0)
+					if (cbDocType.SelectedIndex == DOC_DRIVERSLIC)
 						doc = RequestFactory.DriversLicence(edDL_number.Text.Trim(), mConverter.stateToUSIState(cbDL_state.SelectedIndex));
-					else if (cbDocType.SelectedIndex == 1)					// Medicare - No "In Test" checkbox
+					else if (cbDocType.SelectedIndex == DOC_MEDICARE)					// Medicare - No "In Test" checkbox
 					{
 						// The Medicare expiry is sent as the text "year-month" built from the two
 						// fields, for example "2027" and "08" give "2027-08".
@@ -81,11 +81,11 @@ namespace USIV2
 															mConverter.colourToMedicareCardColour(cbMC_colour.SelectedIndex),
 															cbMC_expYear.Text + "-" + edMC_expMonth.Text);
 					}
-					else if (cbDocType.SelectedIndex == 2)					// Passport - No "In Test" checkbox
+					else if (cbDocType.SelectedIndex == DOC_PASSPORT)					// Passport - No "In Test" checkbox
 						doc = RequestFactory.Passport(edPAS_number.Text);
-					else if (cbDocType.SelectedIndex == 3)					// Birth Certificate - No "In Test" checkbox
+					else if (cbDocType.SelectedIndex == DOC_BIRTHCERT)					// Birth Certificate - No "In Test" checkbox
 						doc = RequestFactory.BirthCert(edBC_CertNo.Text, edBC_DatePrinted.Value, edBC_Date.Value, edBC_rego.Text, mConverter.stateToUSIState(cbBC_state.SelectedIndex));
-					else if (cbDocType.SelectedIndex == 4)					// Visa - No "In Test" checkbox
+					else if (cbDocType.SelectedIndex == DOC_VISA)					// Visa - No "In Test" checkbox
 						doc = RequestFactory.Visa(cbVISAcountry.Text, edVISA_passNo.Text.Trim());
 					else
 						doc = null;
@@ -252,7 +252,7 @@ namespace USIV2
 							IniFile ini = new IniFile(tempFile);
 							ini.IniWriteValue("usi", "cli_id", mGalviLioClientID.ToString());
 							ini.IniWriteValue("usi", "usi", verifyRequest.USI);
-							SendMessage(mGalviLioWindow, 1040u, random, USI_RES_OK);
+							SendMessage(mGalviLioWindow, WM_USICREATED, random, USI_RES_OK);
 						}
 						this.worker.ReportProgress(100);
 					}
@@ -307,7 +307,7 @@ namespace USIV2
 			if (mMode == USImode.MODE_TEST)
 			{
 				// In test mode just send back to PowerPro a test USI telling it has been located with success...
-				SendMessage(mGalviLioWindow, 1035u, mGalviLioClientID, USI_RES_OK);
+				SendMessage(mGalviLioWindow, WM_LOCATED, mGalviLioClientID, USI_RES_OK);
 				logfile.WriteLine("Located (in test mode, no actual connection to the USI services was done).");
 				logfile.Flush();
 				logfile.Close();
@@ -459,7 +459,7 @@ namespace USIV2
 					IniFile ini = new IniFile(tempFile);
 					ini.IniWriteValue("usi", "cli_id", mGalviLioClientID.ToString());
 					ini.IniWriteValue("usi", "usi", lures.USI);
-					SendMessage(mGalviLioWindow, 1035u, random, USI_RES_OK);
+					SendMessage(mGalviLioWindow, WM_LOCATED, random, USI_RES_OK);
 					// For Single Name but no contact-details match print out errors (cannot fix a USI without matching contact details)
 					if (lures.Result == LocateResultType.SingleNoContactMatch)
 					{
@@ -521,7 +521,7 @@ namespace USIV2
 			if (mMode == USImode.MODE_TEST)
 			{
 				// In test mode just send back to PowerPro a test USI telling it has been verified with success...
-				SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
+				SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
 				logfile.WriteLine("Verified (in test mode, no actual connection to the USI services was done).");
 				logfile.Flush();
 				logfile.Close();
@@ -663,7 +663,7 @@ namespace USIV2
 							if (dobRuleOK && lastNameMatch)
 							{
 								logfile.WriteLine("Setting USI verified flag to green.");
-								SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
+								SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
 							}
 							else
 							{
@@ -678,7 +678,7 @@ namespace USIV2
 							if (dobRuleOK && lastNameMatch && firstNameRuleOK)
 							{
 								logfile.WriteLine("Setting USI verified flag to green.");
-								SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
+								SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
 							}
 							else
 							{
@@ -698,7 +698,7 @@ namespace USIV2
 						if (dobRuleOK && firstNameRuleOK)
 						{
 							logfile.WriteLine("Setting USI verified flag to green.");
-							SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
+							SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
 						}
 						else
 						{

@@ -467,7 +467,7 @@ namespace USIV2
 
                 // The document type defaults to driver's licence, with the licence state taken
                 // from the residential state.
-                cbDocType.SelectedIndex = 0;  //Drivers Licence
+                cbDocType.SelectedIndex = DOC_DRIVERSLIC;
                 cbDL_state.Text = MyIni.IniReadValue("request", "state");
 
                 // The Medicare name defaults to the upper-cased given names and surname, so "Ann

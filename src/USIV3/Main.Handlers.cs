@@ -101,9 +101,9 @@ namespace USIV3
                // application as verified, and continue skips the rest of the body.
                if (mMode == USImode.MODE_TEST)
                {
-                  // Message 0x406 to mGalviLioWindow carries the client id in wParam and the result
+                  // Message WM_USIVERIFIED to mGalviLioWindow carries the client id in wParam and the result
                   // code in lParam. This is the only way a verified record is reported back.
-                  SendMessage(mGalviLioWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
+                  SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
                   log.WriteLine("Verified client No: " + mVerifyList[i].cli_id + " (in test mode, not updating PowerPro flags).");
                   continue;
                }
@@ -227,7 +227,7 @@ namespace USIV3
                         if (DOBmatch && LastNameMatch)
                         {
                            log.WriteLine("Setting USI verified flag to green for " + fixedName);
-                           SendMessage(mGalviLioWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
+                           SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
                         }
                         else
                         {
@@ -244,7 +244,7 @@ namespace USIV3
                         if (DOBmatch && LastNameMatch && FirstNameMatch)
                         {
                            log.WriteLine("Setting USI verified flag to green for " + fixedName);
-                           SendMessage(mGalviLioWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
+                           SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
                         }
                         else
                         {
@@ -263,7 +263,7 @@ namespace USIV3
                      if (DOBmatch && bSingleName)
                      {
                         log.WriteLine("Setting USI verified flag to green for " + fixedName);
-                        SendMessage(mGalviLioWindow, 0x406, mVerifyList[i].cli_id, USI_RES_OK);
+                        SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
                      }
                      else
                      {

@@ -48,7 +48,7 @@ namespace USIV3 {
                 ini.IniWriteValue("usi", "cli_id", mGalviLioClientID.ToString());
                 ini.IniWriteValue("usi", "usi", NEW_USI_TEST);
 
-                SendMessage(mGalviLioWindow, 1040u, rnd_num, USI_RES_OK); //galvilio is expecting CLIENTS
+                SendMessage(mGalviLioWindow, WM_USICREATED, rnd_num, USI_RES_OK); //galvilio is expecting CLIENTS
 
                 writer.Flush();
                 writer.Close();
@@ -65,22 +65,22 @@ namespace USIV3 {
                 // cbDocType indexes map to documents in this order: 0 driver licence, 1 Medicare,
                 // 2 passport, 3 birth certificate, 4 visa. Any other index produces no DVS
                 // document and selects the non-DVS path.
-                if (cbDocType.SelectedIndex == 0)
+                if (cbDocType.SelectedIndex == DOC_DRIVERSLIC)
                     dvsDoc = RequestFactory.DriversLicence(edDL_number.Text.Trim(),
                                                     mConverter.stateToUSIState(cbDL_state.SelectedIndex));
-                else if (cbDocType.SelectedIndex == 1) {
+                else if (cbDocType.SelectedIndex == DOC_MEDICARE) {
                     dvsDoc = RequestFactory.Medicare(edMC_number.Text, edMC_name.Text, edMC_ref.Text,
                                                       mConverter.colourToMedicareCardColour(cbMC_colour.SelectedIndex),
                                                       cbMC_expYear.Text + "-" + edMC_expMonth.Text);
                 }
-                else if (cbDocType.SelectedIndex == 2) {
+                else if (cbDocType.SelectedIndex == DOC_PASSPORT) {
                     dvsDoc = RequestFactory.Passport(edPAS_number.Text);
                 }
-                else if (cbDocType.SelectedIndex == 3) {
+                else if (cbDocType.SelectedIndex == DOC_BIRTHCERT) {
                     dvsDoc = RequestFactory.BirthCert(edBC_CertNo.Text, edBC_DatePrinted.Value, edBC_Date.Value,
                                                       edBC_rego.Text, mConverter.stateToUSIState(cbBC_state.SelectedIndex));
                 }
-                else if (cbDocType.SelectedIndex == 4) {
+                else if (cbDocType.SelectedIndex == DOC_VISA) {
                     // Only the passport number is supplied for a visa. The first argument is
                     // always passed empty.
                     dvsDoc = RequestFactory.Visa("", edVISA_passNo.Text.Trim());
@@ -268,7 +268,7 @@ namespace USIV3 {
 
                             // Message 1040 is used for create results. Locate uses 1035 and verify
                             // uses 1030.
-                            SendMessage(mGalviLioWindow, 1040u, rnd_num, USI_RES_OK); //galvilio is expecting CLIENTS
+                            SendMessage(mGalviLioWindow, WM_USICREATED, rnd_num, USI_RES_OK); //galvilio is expecting CLIENTS
                         }
 
                         worker.ReportProgress(100);
@@ -362,7 +362,7 @@ namespace USIV3 {
 
             if (mMode == USImode.MODE_TEST) {
                 // JUST TEST MODE - NO REAL CONNECTION TO USI SERVICE.
-                SendMessage(mGalviLioWindow, 1035u, mGalviLioClientID, USI_RES_OK);
+                SendMessage(mGalviLioWindow, WM_LOCATED, mGalviLioClientID, USI_RES_OK);
                 writer.WriteLine("Located (in test mode, no actual connection to the USI services was done).");
                 writer.Flush();
                 writer.Close();
@@ -459,7 +459,7 @@ namespace USIV3 {
                         ini.IniWriteValue("usi", "cli_id", mGalviLioClientID.ToString());
                         ini.IniWriteValue("usi", "usi", rct.USI);
 
-                        SendMessage(mGalviLioWindow, 1035u, rnd_num, USI_RES_OK); //galvilio is expecting CLIENTS
+                        SendMessage(mGalviLioWindow, WM_LOCATED, rnd_num, USI_RES_OK); //galvilio is expecting CLIENTS
 
 
                         if (rct.Result == LocateResultType.SingleNoContactMatch) {
@@ -577,7 +577,7 @@ namespace USIV3 {
 
             if (mMode == USImode.MODE_TEST) {
                 // JUST TEST MODE - NO REAL CONNECTION TO USI SERVICE.
-                SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
+                SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
                 writer.WriteLine("Verified (in test mode, no actual connection to the USI services was done).");
                 writer.Flush();
                 writer.Close();
@@ -720,7 +720,7 @@ namespace USIV3 {
                                 // mismatch is reported ahead of a surname mismatch.
                                 if (dob_match && surnameMatch == true) {
                                     writer.WriteLine("Setting the USI verified flag in CallaLio.");
-                                    SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
+                                    SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
                                 }
                                 else {
                                     if (!dob_match)
@@ -734,7 +734,7 @@ namespace USIV3 {
                                 // The first failing check, in that order, is the one logged.
                                 if (dob_match && surnameMatch != false && given_surname_match) {
                                     writer.WriteLine("Setting USI verified flag to green.");
-                                    SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
+                                    SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
                                     // service fix 8/2/17
                                     int rnd_num = mRandom.Next(1, int.MaxValue);
                                     String path = Path.GetTempPath() + rnd_num.ToString() + ".ini";
@@ -751,7 +751,7 @@ namespace USIV3 {
                                     // This second 1030 message carries 0 where the client id
                                     // usually goes and the file number in the last slot. This is
                                     // how the receiver tells it apart from the flag message above.
-                                    SendMessage(mGalviLioWindow, 1030u, 0, rnd_num); // Setting USI could be on the second time
+                                    SendMessage(mGalviLioWindow, WM_USIVERIFIED, 0, rnd_num); // Setting USI could be on the second time
                                 }
                                 else {
                                     if (!dob_match)
@@ -768,7 +768,7 @@ namespace USIV3 {
                             // because that name sits at index 0.
                             if (dob_match && givenNameMatch) {
                                 writer.WriteLine("Setting USI verified flag to green.");
-                                SendMessage(mGalviLioWindow, 1030u, mGalviLioClientID, USI_RES_OK);
+                                SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
                             }
                             else {
                                 if (!dob_match)

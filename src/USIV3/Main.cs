@@ -93,7 +93,7 @@ namespace USIV3
 
             mMyKeystore = "";
             mMode = USImode.MODE_LIVE;
-            cbDocType.SelectedIndex = 0;
+            cbDocType.SelectedIndex = DOC_DRIVERSLIC;
             mCopyKeystoreToTemp = true;
 
             mConverter = new USItypeConverter();
@@ -314,7 +314,7 @@ namespace USIV3
                 // The state is assigned twice; the second assignment changes nothing.
                 cbState.Text = ini.IniReadValue("request", "state");
 
-                cbDocType.SelectedIndex = 0;
+                cbDocType.SelectedIndex = DOC_DRIVERSLIC;
                 cbDL_state.Text = ini.IniReadValue("request", "state");
                 // With no single name the Medicare name is built as "GIVEN SURNAME" in capitals,
                 // e.g. "Jo" and "Smith" give "JO SMITH".
