@@ -68,7 +68,7 @@ namespace USIV2
             this.label6 = new System.Windows.Forms.Label();
             this.cbDocType = new System.Windows.Forms.ComboBox();
             this.tabDoc = new System.Windows.Forms.TabControl();
-            this.button1 = new System.Windows.Forms.Button();
+            this.pbCreate = new System.Windows.Forms.Button();
             this.pbCloseC = new System.Windows.Forms.Button();
             this.edUSI = new System.Windows.Forms.TextBox();
             this.lblTestMode2 = new System.Windows.Forms.Label();
@@ -111,7 +111,7 @@ namespace USIV2
             this.edVISA_passNo = new System.Windows.Forms.TextBox();
             this.label31 = new System.Windows.Forms.Label();
             this.cbNonDVSdocType = new System.Windows.Forms.ComboBox();
-            this.button2 = new System.Windows.Forms.Button();
+            this.pbLoadDocs = new System.Windows.Forms.Button();
             this.lblNonDVSdocDesc = new System.Windows.Forms.Label();
             this.edNonDVSdocDesc = new System.Windows.Forms.TextBox();
             this.label17 = new System.Windows.Forms.Label();
@@ -169,7 +169,7 @@ namespace USIV2
             this.edAUSkey = new System.Windows.Forms.TextBox();
             this.label14 = new System.Windows.Forms.Label();
             this.edAUSpasswd = new System.Windows.Forms.TextBox();
-            this.button3 = new System.Windows.Forms.Button();
+            this.pbRenew = new System.Windows.Forms.Button();
             this.hint = new System.Windows.Forms.ToolTip(this.components);
             this.worker = new System.ComponentModel.BackgroundWorker();
             this.SuspendLayout();
@@ -206,7 +206,7 @@ namespace USIV2
             this.tabCreate.Controls.Add(this.label6);
             this.tabCreate.Controls.Add(this.cbDocType);
             this.tabCreate.Controls.Add(this.tabDoc);
-            this.tabCreate.Controls.Add(this.button1);
+            this.tabCreate.Controls.Add(this.pbCreate);
             this.tabCreate.Controls.Add(this.pbCloseC);
             this.tabCreate.Controls.Add(this.edUSI);
             this.tabCreate.Controls.Add(this.lblTestMode2);
@@ -268,7 +268,7 @@ namespace USIV2
             this.tabSettings.Controls.Add(this.edAUSkey);
             this.tabSettings.Controls.Add(this.label14);
             this.tabSettings.Controls.Add(this.edAUSpasswd);
-            this.tabSettings.Controls.Add(this.button3);
+            this.tabSettings.Controls.Add(this.pbRenew);
             this.tabSettings.Location = new System.Drawing.Point(4, 22);
             this.tabSettings.Size = new System.Drawing.Size(677, 470);
             this.tabSettings.Text = "AUSkey Settings";
@@ -446,16 +446,16 @@ namespace USIV2
             this.tabDoc.Location = new System.Drawing.Point(20, 310);
             this.tabDoc.Size = new System.Drawing.Size(637, 149);
             this.tabDoc.SelectedIndexChanged += new System.EventHandler(this.tabDoc_SelectedIndexChanged);
-            // button1
-            this.button1.Location = new System.Drawing.Point(553, 11);
-            this.button1.Size = new System.Drawing.Size(104, 27);
-            this.button1.Text = "Create USI";
-            this.button1.Click += new System.EventHandler(this.doCreateUSI);
+            // pbCreate
+            this.pbCreate.Location = new System.Drawing.Point(553, 11);
+            this.pbCreate.Size = new System.Drawing.Size(104, 27);
+            this.pbCreate.Text = "Create USI";
+            this.pbCreate.Click += new System.EventHandler(this.doCreateUSI);
             // pbCloseC
             this.pbCloseC.Location = new System.Drawing.Point(553, 44);
             this.pbCloseC.Size = new System.Drawing.Size(104, 27);
             this.pbCloseC.Text = "Close";
-            this.pbCloseC.Click += new System.EventHandler(this.button2_Click);
+            this.pbCloseC.Click += new System.EventHandler(this.pbCloseC_Click);
             // edUSI
             this.edUSI.Location = new System.Drawing.Point(553, 77);
             this.edUSI.Size = new System.Drawing.Size(104, 20);
@@ -520,7 +520,7 @@ namespace USIV2
             // shtDVS
             this.shtDVS.Controls.Add(this.label31);
             this.shtDVS.Controls.Add(this.cbNonDVSdocType);
-            this.shtDVS.Controls.Add(this.button2);
+            this.shtDVS.Controls.Add(this.pbLoadDocs);
             this.shtDVS.Controls.Add(this.lblNonDVSdocDesc);
             this.shtDVS.Controls.Add(this.edNonDVSdocDesc);
             this.shtDVS.Location = new System.Drawing.Point(4, 22);
@@ -661,11 +661,11 @@ namespace USIV2
             this.cbNonDVSdocType.Size = new System.Drawing.Size(393, 21);
             this.cbNonDVSdocType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbNonDVSdocType.SelectedIndexChanged += new System.EventHandler(this.cbNonDVSdocType_SelectedIndexChanged);
-            // button2
-            this.button2.Location = new System.Drawing.Point(530, 10);
-            this.button2.Size = new System.Drawing.Size(83, 27);
-            this.button2.Text = "Load list";
-            this.button2.Click += new System.EventHandler(this.doLoadNonDVSdocs);
+            // pbLoadDocs
+            this.pbLoadDocs.Location = new System.Drawing.Point(530, 10);
+            this.pbLoadDocs.Size = new System.Drawing.Size(83, 27);
+            this.pbLoadDocs.Text = "Load list";
+            this.pbLoadDocs.Click += new System.EventHandler(this.doLoadNonDVSdocs);
             // lblNonDVSdocDesc
             this.lblNonDVSdocDesc.AutoSize = true;
             this.lblNonDVSdocDesc.Location = new System.Drawing.Point(10, 41);
@@ -903,11 +903,11 @@ namespace USIV2
             this.edAUSpasswd.Location = new System.Drawing.Point(150, 94);
             this.edAUSpasswd.Size = new System.Drawing.Size(356, 20);
             this.edAUSpasswd.PasswordChar = '*';
-            // button3
-            this.button3.Location = new System.Drawing.Point(150, 125);
-            this.button3.Size = new System.Drawing.Size(143, 27);
-            this.button3.Text = "Renew AUSkey";
-            this.button3.Click += new System.EventHandler(this.doRenew);
+            // pbRenew
+            this.pbRenew.Location = new System.Drawing.Point(150, 125);
+            this.pbRenew.Size = new System.Drawing.Size(143, 27);
+            this.pbRenew.Text = "Renew AUSkey";
+            this.pbRenew.Click += new System.EventHandler(this.doRenew);
             // worker
             this.worker.WorkerReportsProgress = true;
             this.worker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.worker_DoWork);
@@ -923,7 +923,7 @@ namespace USIV2
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "USI Interface";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Main_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -18,7 +18,7 @@ namespace USIV2
     {
         private void verifyMulti()
         {
-            IUSIService e = null;
+            IUSIService client = null;
             string temp;
             // The log is opened in append mode. worker_RunWorkerCompleted reads it into mmLog and
             // then deletes it, so each run starts from an empty file.
@@ -47,7 +47,7 @@ namespace USIV2
                     ServiceChannel.setKeyAlias(edAUSkey.Text);
                     ServiceChannel.setKeyPassword(edAUSpasswd.Text);
                     worker.ReportProgress(0);
-                    e = ServiceChannel.OpenWithAUSkey();
+                    client = ServiceChannel.OpenWithAUSkey();
 
                     string[] names = new string[2] { mVerifyList[i].given_names, mVerifyList[i].surname };
                     ItemsChoiceType3[] nameTypes = new ItemsChoiceType3[2] { ItemsChoiceType3.FirstName, ItemsChoiceType3.FamilyName };
@@ -84,11 +84,11 @@ namespace USIV2
 
                     } //end if mMode==MODE_TEST
 
-                    VerifyUSIRequest VUSIRequest = new VerifyUSIRequest(req);
-                    VerifyUSIResponse VerifyUSIResponse;
+                    VerifyUSIRequest verifyRequest = new VerifyUSIRequest(req);
+                    VerifyUSIResponse verifyResponse;
                     try
                     {
-                        VerifyUSIResponse = e.VerifyUSI(VUSIRequest);
+                        verifyResponse = client.VerifyUSI(verifyRequest);
                     }
                     catch (FaultException<ErrorType> usiFault)
                     {
@@ -133,14 +133,14 @@ namespace USIV2
                     // leftover spaces. For example, "" + ' ' + "Jo" + " " + "Lee" gives " Jo Lee",
                     // which is logged as "Jo Lee".
                     string searchName = mVerifyList[i].single_name + ' ' + mVerifyList[i].given_names + " " + mVerifyList[i].surname;
-                    sw.WriteLine(searchName.Trim() + " (" + req.USI + "): " +VerifyUSIResponse.VerifyUSIResponse1.USIStatus.ToString().ToUpper());
+                    sw.WriteLine(searchName.Trim() + " (" + req.USI + "): " +verifyResponse.VerifyUSIResponse1.USIStatus.ToString().ToUpper());
 
                     // Statuses other than Valid are only logged, and nothing is sent to the host
                     // for that student.
-                    if (VerifyUSIResponse.VerifyUSIResponse1.USIStatus == VerifyUSIResponseTypeUSIStatus.Valid)
+                    if (verifyResponse.VerifyUSIResponse1.USIStatus == VerifyUSIResponseTypeUSIStatus.Valid)
                     {
-                        MatchResultType[] items = VerifyUSIResponse.VerifyUSIResponse1.Items;
-                        ItemsChoiceType4[] itemTypes = VerifyUSIResponse.VerifyUSIResponse1.ItemsElementName;
+                        MatchResultType[] items = verifyResponse.VerifyUSIResponse1.Items;
+                        ItemsChoiceType4[] itemTypes = verifyResponse.VerifyUSIResponse1.ItemsElementName;
 
                         if (mVerifyList[i].single_name == "")
                         {
@@ -150,7 +150,7 @@ namespace USIV2
                         else
                             sw.WriteLine(itemTypes[0].ToString() + ": " + items[0].ToString());
 
-                        if (VerifyUSIResponse.VerifyUSIResponse1.DateOfBirth == MatchResultType.Match)
+                        if (verifyResponse.VerifyUSIResponse1.DateOfBirth == MatchResultType.Match)
                             sw.WriteLine("DOB: Match");
                         else
                             sw.WriteLine("DOB: No match - " + mVerifyList[i].dob);
@@ -158,12 +158,12 @@ namespace USIV2
                         // order: index 0 is the first name when two names went out, or the single
                         // name when one did, and index 1 is the surname. The Count checks keep a
                         // short response from throwing here.
-                        bool otherIDNameMatch = itemTypes.Count() > 0 && items[0].ToString().ToUpper() == "MATCH";
+                        bool firstNameMatch = itemTypes.Count() > 0 && items[0].ToString().ToUpper() == "MATCH";
                         bool surnameMatch = itemTypes.Count() > 1 && items[1].ToString().ToUpper() == "MATCH";
                         // With a single-name request, items[0] holds the single-name result, so it
                         // is reused rather than read again.
-                        bool singleNameMatch = otherIDNameMatch;
-                        bool dobMatch = VerifyUSIResponse.VerifyUSIResponse1.DateOfBirth == MatchResultType.Match;
+                        bool singleNameMatch = firstNameMatch;
+                        bool dobMatch = verifyResponse.VerifyUSIResponse1.DateOfBirth == MatchResultType.Match;
 
                         if (mVerifyList[i].single_name == "")
                         {
@@ -184,7 +184,7 @@ namespace USIV2
                             }
                             else
                             {
-                                if ((dobMatch) && (surnameMatch) && (otherIDNameMatch))
+                                if ((dobMatch) && (surnameMatch) && (firstNameMatch))
                                 {
                                     sw.WriteLine("Setting USI verified flag to green for " + searchName);
                                     SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
@@ -222,16 +222,16 @@ namespace USIV2
                     catch (Exception)
                     {
                     }
-                    if (e != null)
-                        ((ICommunicationObject)e).Close();
+                    if (client != null)
+                        ((ICommunicationObject)client).Close();
                     ServiceChannel.Close();
                 } //catch
                 finally
                 {
                     // Each student's channel is closed before the next one opens; a second Close
                     // changes nothing.
-                    if (e != null)
-                        ((ICommunicationObject)e).Close();
+                    if (client != null)
+                        ((ICommunicationObject)client).Close();
                     ServiceChannel.Close();
                 }
 
@@ -246,7 +246,7 @@ namespace USIV2
 
         private void loadDocs()
         {
-            IUSIService e = null;
+            IUSIService client = null;
 
             //create login request code
             string temp = makeRequestCode();
@@ -272,12 +272,12 @@ namespace USIV2
                 ServiceChannel.setKeyPassword(edAUSpasswd.Text);
                 worker.ReportProgress(0);
                 sw.WriteLine("Opening channel with AUSKey...");
-                e = ServiceChannel.OpenWithAUSkey();
+                client = ServiceChannel.OpenWithAUSkey();
 
-                GetNonDvsDocumentTypesType gndt = new GetNonDvsDocumentTypesType
+                GetNonDvsDocumentTypesType getDocumentTypes = new GetNonDvsDocumentTypesType
                                     { OrgCode = edOrgCode.Text };
 
-                GetNonDvsDocumentTypesRequest req = new GetNonDvsDocumentTypesRequest(gndt);
+                GetNonDvsDocumentTypesRequest req = new GetNonDvsDocumentTypesRequest(getDocumentTypes);
 
                 GetNonDvsDocumentTypesResponse myResponse;
                 worker.ReportProgress(0);
@@ -286,7 +286,7 @@ namespace USIV2
                     sw.WriteLine("Loading Non DVS Documents");
                     sw.Flush();
                     worker.ReportProgress(0);
-                    myResponse = e.GetNonDvsDocumentTypes(req);
+                    myResponse = client.GetNonDvsDocumentTypes(req);
                     sw.WriteLine("Done: Non DVS Documents loaded.");
                 }
                 catch (FaultException<ErrorType> usiFault)
@@ -357,15 +357,15 @@ namespace USIV2
                 catch (Exception)
                 {
                 }
-                if (e != null)
-                    ((ICommunicationObject)e).Close();
+                if (client != null)
+                    ((ICommunicationObject)client).Close();
                 ServiceChannel.Close();
             }
             finally
             {
                 // Closed on every way out; a second Close changes nothing.
-                if (e != null)
-                    ((ICommunicationObject)e).Close();
+                if (client != null)
+                    ((ICommunicationObject)client).Close();
                 ServiceChannel.Close();
             }
         } //loadDocs() 
@@ -638,7 +638,7 @@ namespace USIV2
         {
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void pbCloseC_Click(object sender, EventArgs e)
         {
             if (!worker.IsBusy)
                 this.Close();

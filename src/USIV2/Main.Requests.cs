@@ -183,8 +183,8 @@ namespace USIV2
 							{
 								mf.WriteTo(writerForMessage, EnvelopeVersion.Soap11);
 							}
-							XmlNodeList entyList = xmlDoc.GetElementsByTagName("ErrorInfo");
-							foreach (XmlNode node in entyList)
+							XmlNodeList errorInfoList = xmlDoc.GetElementsByTagName("ErrorInfo");
+							foreach (XmlNode node in errorInfoList)
 							{
 								var msg = node["messageField"].InnerText;
 								logfile.WriteLine(msg);
@@ -430,8 +430,8 @@ namespace USIV2
 						{
 							mf.WriteTo(writerForMessage, EnvelopeVersion.Soap11);
 						}
-						XmlNodeList entyList = doc.GetElementsByTagName("ErrorInfo");
-						foreach (XmlNode node in entyList)
+						XmlNodeList errorInfoList = doc.GetElementsByTagName("ErrorInfo");
+						foreach (XmlNode node in errorInfoList)
 						{
 							var msg = node["messageField"].InnerText;
 							logfile.WriteLine(msg);
@@ -444,36 +444,36 @@ namespace USIV2
                 worker.ReportProgress(0);
 
 				// Locate USI was successful...
-				LocateUSIResponseType lures = locateResponse.LocateUSIResponse1;
-				String resString = mConverter.LocateResultTypeToString(lures.Result);
+				LocateUSIResponseType locateResult = locateResponse.LocateUSIResponse1;
+				String resString = mConverter.LocateResultTypeToString(locateResult.Result);
 
 				// Log results to screen and log file
-				logfile.WriteLine(edLocGiven.Text + " " + edLocSurname.Text + ": USI = " + lures.USI + " - " + resString);
+				logfile.WriteLine(edLocGiven.Text + " " + edLocSurname.Text + ": USI = " + locateResult.USI + " - " + resString);
 
 				// Give it to PowerPro as it found just one...
-				if (lures.Result == LocateResultType.Exact || lures.Result == LocateResultType.SingleNoContactMatch)
+				if (locateResult.Result == LocateResultType.Exact || locateResult.Result == LocateResultType.SingleNoContactMatch)
 				{
-					edUSI.Text = lures.USI;
+					edUSI.Text = locateResult.USI;
 					int random = mRandom.Next(1, int.MaxValue);
 					string tempFile = Path.GetTempPath() + random.ToString() + ".ini";
 					IniFile ini = new IniFile(tempFile);
 					ini.IniWriteValue("usi", "cli_id", mGalviLioClientID.ToString());
-					ini.IniWriteValue("usi", "usi", lures.USI);
+					ini.IniWriteValue("usi", "usi", locateResult.USI);
 					SendMessage(mGalviLioWindow, WM_LOCATED, random, USI_RES_OK);
 					// For Single Name but no contact-details match print out errors (cannot fix a USI without matching contact details)
-					if (lures.Result == LocateResultType.SingleNoContactMatch)
+					if (locateResult.Result == LocateResultType.SingleNoContactMatch)
 					{
-						// Here lures.Errors must not be null, otherwise Count() throws and the
+						// Here locateResult.Errors must not be null, otherwise Count() throws and the
 						// general handler below takes over.
-						for (int a = 0; a < lures.Errors.Count(); a++)
-							logfile.WriteLine("-> " + lures.Errors[a].Message);
+						for (int a = 0; a < locateResult.Errors.Count(); a++)
+							logfile.WriteLine("-> " + locateResult.Errors[a].Message);
 					}
-					logfile.WriteLine("Setting USI in PowerPro RTO to: " + lures.USI + " for " + edLocGiven.Text + ' ' + edLocSurname.Text);
+					logfile.WriteLine("Setting USI in PowerPro RTO to: " + locateResult.USI + " for " + edLocGiven.Text + ' ' + edLocSurname.Text);
 				}
 				// Tell user to confirm details...
 				else
 				{
-					if (lures.Result == LocateResultType.NoIdenticalStrongPartial)
+					if (locateResult.Result == LocateResultType.NoIdenticalStrongPartial)
 						logfile.WriteLine("Please confirm Surname/given names/DOB/Gender/COB/ and City of Birth with the Student and try a USI Locate again.");
 				}
 				LogAusKeyStatus();
@@ -601,8 +601,8 @@ namespace USIV2
 						{
 							mf.WriteTo(writerForMessage, EnvelopeVersion.Soap11);
 						}
-						XmlNodeList entyList = doc.GetElementsByTagName("ErrorInfo");
-						foreach (XmlNode node in entyList)
+						XmlNodeList errorInfoList = doc.GetElementsByTagName("ErrorInfo");
+						foreach (XmlNode node in errorInfoList)
 						{
 							var msg = node["messageField"].InnerText;
 							logfile.WriteLine(msg);

@@ -128,7 +128,7 @@ namespace USIV2
         private Label label39;
         private Label label35;
         private TextBox edLocMiddle;
-        private Button button3;
+        private Button pbRenew;
         private Label lblAusKeyMsg;
         private Label lblVersion;
         private GroupBox gbDomestic;
@@ -196,7 +196,7 @@ namespace USIV2
         private TextBox edVISA_passNo;
         private Label lblVISA_passNo;
         private TabPage shtDVS;
-        private Button button2;
+        private Button pbLoadDocs;
         private TextBox edNonDVSdocDesc;
         private Label lblNonDVSdocDesc;
         private Label label31;
@@ -223,7 +223,7 @@ namespace USIV2
         private TextBox edSurname;
         private TextBox edGiven;
         private Label label1;
-        private Button button1;
+        private Button pbCreate;
         private GroupBox gbIntAddr;
         private TextBox txtIntAddr;
 
@@ -436,7 +436,7 @@ namespace USIV2
                 {
                     // country name not found perfectly - try to guess
                     String cobU = COB.ToUpper();
-                    int Q = 0;
+                    int index = 0;
                     // Case-insensitive fallback that takes the first item where either string
                     // contains the other. For example, "Korea" picks the first list entry
                     // containing "KOREA". An empty COB is not guessed: every string contains it.
@@ -444,17 +444,17 @@ namespace USIV2
                     {
                         if (obj.ToString().ToUpper().Contains(cobU))
                         {
-                            cbCOB.SelectedIndex = Q;
+                            cbCOB.SelectedIndex = index;
                             log("WARNING: Using '" + cbCOB.Text + "' for Country of Birth ...");
                             break;
                         }
                         if (cobU.Contains(obj.ToString().ToUpper()))
                         {
-                            cbCOB.SelectedIndex = Q;
+                            cbCOB.SelectedIndex = index;
                             log("WARNING: Using '" + cbCOB.Text + "' for Country of Birth ...");
                             break;
                         }
-                        Q++;
+                        index++;
                     }
                 }
                 edEmail.Text = MyIni.IniReadValue("request", "email");
@@ -512,8 +512,7 @@ namespace USIV2
                 String iniDOB = MyIni.IniReadValue("request", "dob");
                 edLocSinglename.Text = MyIni.IniReadValue("request", "single");
                 edLocDOB.Value = mConverter.iniDate(iniDOB);
-                // genderToText returns a list index, not text.
-                cbLocGender.SelectedIndex = mConverter.genderToText(MyIni.IniReadValue("request", "gender"));
+                cbLocGender.SelectedIndex = mConverter.genderToIndex(MyIni.IniReadValue("request", "gender"));
                 String COB = MyIni.IniReadValue("request", "COB");
                 cbLocCOB.SelectedIndex = -1;
                 int n = cbLocCOB.Items.IndexOf(COB);
@@ -523,22 +522,22 @@ namespace USIV2
                 {
                     // country name not found perfectly - try to guess
                     String cobU = COB.ToUpper();
-                    int Q = 0;
+                    int index = 0;
                     foreach (Object obj in cbLocCOB.Items)
                     {
                         if (obj.ToString().ToUpper().Contains(cobU))
                         {
-                            cbLocCOB.SelectedIndex = Q;
+                            cbLocCOB.SelectedIndex = index;
                             log("WARNING: Using '" + cbLocCOB.Text + "' for Country of Birth ...");
                             break;
                         }
                         if (cobU.Contains(obj.ToString().ToUpper()))
                         {
-                            cbLocCOB.SelectedIndex = Q;
+                            cbLocCOB.SelectedIndex = index;
                             log("WARNING: Using '" + cbLocCOB.Text + "' for Country of Birth ...");
                             break;
                         }
-                        Q++;
+                        index++;
                     }
                 }
                 // For locate, the country of residence is always Australia. It is not read from
@@ -595,10 +594,10 @@ namespace USIV2
             // The "yyMMddHHmmss" part is always 12 characters, so at most 8 characters of the user
             // name survive the 20-character cut. For example, a user name of "ABCDEFGHIJ" keeps
             // only "ABCDEFGH".
-            String now = DateTime.Now.ToString("yyMMddHHmmss") + mGalviLioUserName;  //max length=20
-            if (now.Length > 20)
-                now = now.Substring(0, 20);
-            return now;
+            String result = DateTime.Now.ToString("yyMMddHHmmss") + mGalviLioUserName;  //max length=20
+            if (result.Length > 20)
+                result = result.Substring(0, 20);
+            return result;
         }
 
 
@@ -738,19 +737,19 @@ namespace USIV2
                         MessageBox.Show("Please enter a valid (10 digits) Medicare number.");
                         return;
                     }
-                    int z;
+                    int month;
                     // A single digit is zero-padded first. The month must then parse as an integer
                     // from 1 to 12. Empty input fails the parse.
                     if (edMC_expMonth.Text.Length == 1)
                         edMC_expMonth.Text = "0" + edMC_expMonth.Text;
                     // ensure entered data is from 1 to 12
-                    if (!Int32.TryParse(edMC_expMonth.Text, out z))
+                    if (!Int32.TryParse(edMC_expMonth.Text, out month))
                     {
                         edMC_expMonth.Focus();
                         MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
                         return;
                     }
-                    if (Int32.Parse(edMC_expMonth.Text) > 12 || z < 1)
+                    if (Int32.Parse(edMC_expMonth.Text) > 12 || month < 1)
                     {
                         edMC_expMonth.Focus();
                         MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
@@ -847,7 +846,7 @@ namespace USIV2
             }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Main_Load(object sender, EventArgs e)
         {
             Version applicationVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
             // lblVersion.Text must hold {0} and {1} placeholders for the build and revision

@@ -314,13 +314,13 @@ namespace USIV2
         /// </summary>
         public static DVSDocumentType Medicare(string num, string name, string reference, MedicareDocumentTypeCardColour clr, string exp)
         {
-            var line_builder = SplitToLengths(name, new[] { 27, 25, 23, 21 });
+            var nameLines = SplitToLengths(name, new[] { 27, 25, 23, 21 });
             return new MedicareDocumentType
             {
-                NameLine1 = line_builder[0],
-                NameLine2 = line_builder[1],
-                NameLine3 = line_builder[2],
-                NameLine4 = line_builder[3],
+                NameLine1 = nameLines[0],
+                NameLine2 = nameLines[1],
+                NameLine3 = nameLines[2],
+                NameLine4 = nameLines[3],
                 CardColour = clr,
                 ExpiryDate = exp,
                 IndividualRefNumber = reference,

@@ -60,7 +60,7 @@ namespace USIV3
             this.edVISA_passNo = new System.Windows.Forms.TextBox();
             this.lblVISA_passNo = new System.Windows.Forms.Label();
             this.shtDVS = new System.Windows.Forms.TabPage();
-            this.button2 = new System.Windows.Forms.Button();
+            this.pbLoadDocs = new System.Windows.Forms.Button();
             this.edNonDVSdocDesc = new System.Windows.Forms.TextBox();
             this.lblNonDVSdocDesc = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
@@ -85,7 +85,7 @@ namespace USIV3
             this.edSurname = new System.Windows.Forms.TextBox();
             this.edGiven = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.pbCreate = new System.Windows.Forms.Button();
             this.tabVerify = new System.Windows.Forms.TabPage();
             this.edVerSingle = new System.Windows.Forms.TextBox();
             this.label28 = new System.Windows.Forms.Label();
@@ -195,7 +195,7 @@ namespace USIV3
             this.tabCreate.Controls.Add(this.edSurname);
             this.tabCreate.Controls.Add(this.edGiven);
             this.tabCreate.Controls.Add(this.label1);
-            this.tabCreate.Controls.Add(this.button1);
+            this.tabCreate.Controls.Add(this.pbCreate);
             this.tabCreate.Location = new System.Drawing.Point(4, 25);
             this.tabCreate.Name = "tabCreate";
             this.tabCreate.Padding = new System.Windows.Forms.Padding(3);
@@ -329,7 +329,7 @@ namespace USIV3
             this.pbCloseC.TabIndex = 40;
             this.pbCloseC.Text = "Close";
             this.pbCloseC.UseVisualStyleBackColor = true;
-            this.pbCloseC.Click += new System.EventHandler(this.button2_Click);
+            this.pbCloseC.Click += new System.EventHandler(this.pbCloseC_Click);
             // 
             // lblTestMode2
             // 
@@ -752,7 +752,7 @@ namespace USIV3
             // shtDVS
             // 
             this.shtDVS.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.shtDVS.Controls.Add(this.button2);
+            this.shtDVS.Controls.Add(this.pbLoadDocs);
             this.shtDVS.Controls.Add(this.edNonDVSdocDesc);
             this.shtDVS.Controls.Add(this.lblNonDVSdocDesc);
             this.shtDVS.Controls.Add(this.label31);
@@ -764,15 +764,15 @@ namespace USIV3
             this.shtDVS.TabIndex = 5;
             this.shtDVS.Text = "DVS Override";
             // 
-            // button2
+            // pbLoadDocs
             // 
-            this.button2.Location = new System.Drawing.Point(540, 13);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(83, 27);
-            this.button2.TabIndex = 42;
-            this.button2.Text = "Load list";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.doLoadNonDVSdocs);
+            this.pbLoadDocs.Location = new System.Drawing.Point(540, 13);
+            this.pbLoadDocs.Name = "pbLoadDocs";
+            this.pbLoadDocs.Size = new System.Drawing.Size(83, 27);
+            this.pbLoadDocs.TabIndex = 42;
+            this.pbLoadDocs.Text = "Load list";
+            this.pbLoadDocs.UseVisualStyleBackColor = true;
+            this.pbLoadDocs.Click += new System.EventHandler(this.doLoadNonDVSdocs);
             // 
             // edNonDVSdocDesc
             // 
@@ -1012,15 +1012,15 @@ namespace USIV3
             this.label1.TabIndex = 1;
             this.label1.Text = "Given names/Surname";
             // 
-            // button1
+            // pbCreate
             // 
-            this.button1.Location = new System.Drawing.Point(553, 11);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(104, 27);
-            this.button1.TabIndex = 15;
-            this.button1.Text = "Create USI";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.doCreateUSI);
+            this.pbCreate.Location = new System.Drawing.Point(553, 11);
+            this.pbCreate.Name = "pbCreate";
+            this.pbCreate.Size = new System.Drawing.Size(104, 27);
+            this.pbCreate.TabIndex = 15;
+            this.pbCreate.Text = "Create USI";
+            this.pbCreate.UseVisualStyleBackColor = true;
+            this.pbCreate.Click += new System.EventHandler(this.doCreateUSI);
             // 
             // tabVerify
             // 
@@ -1570,7 +1570,7 @@ namespace USIV3
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CallaLio USI Interface";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Main_Load);
             this.tabOptions.ResumeLayout(false);
             this.tabCreate.ResumeLayout(false);
             this.tabCreate.PerformLayout();
@@ -1653,7 +1653,7 @@ namespace USIV3
         private System.Windows.Forms.TextBox edVISA_passNo;
         private System.Windows.Forms.Label lblVISA_passNo;
         private System.Windows.Forms.TabPage shtDVS;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button pbLoadDocs;
         private System.Windows.Forms.TextBox edNonDVSdocDesc;
         private System.Windows.Forms.Label lblNonDVSdocDesc;
         private System.Windows.Forms.Label label31;
@@ -1678,7 +1678,7 @@ namespace USIV3
         private System.Windows.Forms.TextBox edSurname;
         private System.Windows.Forms.TextBox edGiven;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button pbCreate;
         private System.Windows.Forms.TabPage tabVerify;
         private System.Windows.Forms.TextBox edVerSingle;
         private System.Windows.Forms.Label label28;

@@ -68,10 +68,10 @@ namespace USIV3
                // Two parallel arrays are built. Items[k] is tagged by ItemsElementName[k], so each
                // pair must keep the same length and order: first name at 0, surname at 1.
                string[] names    = new string[2] { mVerifyList[i].given_names, mVerifyList[i].surname };
-               ItemsChoiceType3[] itemsElementName2 = new ItemsChoiceType3[2] { ItemsChoiceType3.FirstName, ItemsChoiceType3.FamilyName };
+               ItemsChoiceType3[] nameTypes = new ItemsChoiceType3[2] { ItemsChoiceType3.FirstName, ItemsChoiceType3.FamilyName };
 
                string[] single_name = new string[1] { mVerifyList[i].single_name };
-               ItemsChoiceType3[] itemsElementName1 = new ItemsChoiceType3[1] { ItemsChoiceType3.SingleName };
+               ItemsChoiceType3[] singleType = new ItemsChoiceType3[1] { ItemsChoiceType3.SingleName };
 
                VerifyUSIType inputs;
                // A non-empty single_name takes priority. Given names and surname are then not sent
@@ -82,7 +82,7 @@ namespace USIV3
                      OrgCode = edOrgCode.Text,
                      USI = mVerifyList[i].usi,
                      Items = single_name,
-                     ItemsElementName = itemsElementName1,
+                     ItemsElementName = singleType,
                      DateOfBirth = mVerifyList[i].dob
                   };
                else
@@ -91,7 +91,7 @@ namespace USIV3
                      OrgCode = edOrgCode.Text,
                      USI = mVerifyList[i].usi,
                      Items = names,
-                     ItemsElementName = itemsElementName2,
+                     ItemsElementName = nameTypes,
                      DateOfBirth = mVerifyList[i].dob
                   };
                worker.ReportProgress(0);
@@ -215,7 +215,7 @@ namespace USIV3
                   bool FirstNameMatch = (resultsElementName.Count() > 0 && usiResults[0].ToString().ToUpper() == "MATCH");
                   bool LastNameMatch  = (resultsElementName.Count() > 1 && usiResults[1].ToString().ToUpper() == "MATCH");
 
-                  bool bSingleName = FirstNameMatch;
+                  bool singleNameMatch = FirstNameMatch;
                   bool DOBmatch = (response.VerifyUSIResponse1.DateOfBirth == MatchResultType.Match);
                   // Flag rules: with a single name, DOB and that name must match. With a pair in
                   // surname-only mode, DOB and surname must match. With mVerifyBothNames set, DOB,
@@ -260,7 +260,7 @@ namespace USIV3
                   }
                   else //single name has been specified only
                   {
-                     if (DOBmatch && bSingleName)
+                     if (DOBmatch && singleNameMatch)
                      {
                         log.WriteLine("Setting USI verified flag to green for " + fixedName);
                         SendMessage(mGalviLioWindow, WM_USIVERIFIED, mVerifyList[i].cli_id, USI_RES_OK);
@@ -753,7 +753,7 @@ namespace USIV3
         {
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void pbCloseC_Click(object sender, EventArgs e)
         {
             if (!worker.IsBusy)
                Close();
@@ -762,8 +762,8 @@ namespace USIV3
         private void cbNonDVSdocType_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The Count check keeps an empty list from showing the description field.
-            var s = cbNonDVSdocType.Items.Count > 0 && cbNonDVSdocType.Text.ToLower().IndexOf(" - other") > -1;
-            edNonDVSdocDesc.Visible = lblNonDVSdocDesc.Visible = s;
+            var visible = cbNonDVSdocType.Items.Count > 0 && cbNonDVSdocType.Text.ToLower().IndexOf(" - other") > -1;
+            edNonDVSdocDesc.Visible = lblNonDVSdocDesc.Visible = visible;
         }
 
         private void pbLocate_Click(object sender, EventArgs e)

@@ -41,7 +41,7 @@ namespace USIV3
         /// fillControls, which can throw if the config file or keystore is missing. The background
         /// worker is started last, and only if it is not already running.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void Main_Load(object sender, EventArgs e)
         {
             Log("open",true);
             Log("Program started...");
@@ -142,7 +142,7 @@ namespace USIV3
         /// <summary>
         /// When isInit is true, the message goes only to the log file and not to mmLog. The file is
         /// appended to only while bLogOpen is false. readConfig sets bLogOpen, so the messages
-        /// written in Form1_Load before readConfig runs reach the file regardless of that setting.
+        /// written in Main_Load before readConfig runs reach the file regardless of that setting.
         /// The per-user application data folder is created if it does not exist, before the first
         /// append.
         /// </summary>

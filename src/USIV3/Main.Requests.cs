@@ -190,13 +190,13 @@ namespace USIV3 {
                         XmlDocument xml = new XmlDocument();
                         var nav = xml.CreateNavigator();
                         if (nav != null) {
-                            using (var writer1 = nav.AppendChild())
-                                mf.WriteTo(writer1, EnvelopeVersion.Soap11);
+                            using (var xmlWriter = nav.AppendChild())
+                                mf.WriteTo(xmlWriter, EnvelopeVersion.Soap11);
 
                             XmlNodeList xnList = xml.GetElementsByTagName("ErrorInfo");
                             foreach (XmlNode xn in xnList) {
-                                String errInformatica = xn["messageField"].InnerText;
-                                writer.WriteLine(errInformatica);
+                                String errorMessage = xn["messageField"].InnerText;
+                                writer.WriteLine(errorMessage);
                             }
                         }
 
@@ -295,13 +295,13 @@ namespace USIV3 {
                     XmlDocument xml = new XmlDocument();
                     var nav = xml.CreateNavigator();
                     if (nav != null) {
-                        using (var writer1 = nav.AppendChild())
-                            mf.WriteTo(writer1, EnvelopeVersion.Soap11);
+                        using (var xmlWriter = nav.AppendChild())
+                            mf.WriteTo(xmlWriter, EnvelopeVersion.Soap11);
 
                         XmlNodeList xnList = xml.GetElementsByTagName("ErrorInfo");
                         foreach (XmlNode xn in xnList) {
-                            String errInformatica = xn["messageField"].InnerText;
-                            writer.WriteLine(errInformatica);
+                            String errorMessage = xn["messageField"].InnerText;
+                            writer.WriteLine(errorMessage);
                         }
                     }
 
@@ -442,14 +442,14 @@ namespace USIV3 {
                         return;
                     }
                     worker.ReportProgress(0);
-                    LocateUSIResponseType rct = locateUSIResponse.LocateUSIResponse1;
-                    String result = mConverter.LocateResultTypeToString(rct.Result);
-                    writer.WriteLine(edLocGiven.Text + " " + edLocSurname.Text + ": USI = " + rct.USI + " - " + result);
+                    LocateUSIResponseType locateResult = locateUSIResponse.LocateUSIResponse1;
+                    String result = mConverter.LocateResultTypeToString(locateResult.Result);
+                    writer.WriteLine(edLocGiven.Text + " " + edLocSurname.Text + ": USI = " + locateResult.USI + " - " + result);
                     // A single match without contact details is also accepted as a located USI.
                     // The service's messages for that case are logged below.
-                    if (rct.Result == LocateResultType.Exact ||
-                        rct.Result == LocateResultType.SingleNoContactMatch) {
-                        edUSI.Text = rct.USI;
+                    if (locateResult.Result == LocateResultType.Exact ||
+                        locateResult.Result == LocateResultType.SingleNoContactMatch) {
+                        edUSI.Text = locateResult.USI;
 
                         // The same temp-file hand-off as create, using message 1035. The random
                         // number names the file that holds the client id and USI.
@@ -457,21 +457,21 @@ namespace USIV3 {
                         String path = Path.GetTempPath() + rnd_num.ToString() + ".ini";
                         IniFile ini = new IniFile(path);
                         ini.IniWriteValue("usi", "cli_id", mGalviLioClientID.ToString());
-                        ini.IniWriteValue("usi", "usi", rct.USI);
+                        ini.IniWriteValue("usi", "usi", locateResult.USI);
 
                         SendMessage(mGalviLioWindow, WM_LOCATED, rnd_num, USI_RES_OK); //galvilio is expecting CLIENTS
 
 
-                        if (rct.Result == LocateResultType.SingleNoContactMatch) {
-                            for (int i = 0; i < rct.Errors.Count(); i++)
-                                writer.WriteLine("-> " + rct.Errors[i].Message);
+                        if (locateResult.Result == LocateResultType.SingleNoContactMatch) {
+                            for (int i = 0; i < locateResult.Errors.Count(); i++)
+                                writer.WriteLine("-> " + locateResult.Errors[i].Message);
                         }
-                        writer.WriteLine("Setting USI in CallaLio RTO to: " + rct.USI + " for " + edLocGiven.Text + " " + edLocSurname.Text);
+                        writer.WriteLine("Setting USI in CallaLio RTO to: " + locateResult.USI + " for " + edLocGiven.Text + " " + edLocSurname.Text);
                     }
                     else {
                         // For the other non-match results, only the result text above is logged.
                         // NoIdenticalStrongPartial adds advice to recheck the student's details.
-                        if (rct.Result == LocateResultType.NoIdenticalStrongPartial)
+                        if (locateResult.Result == LocateResultType.NoIdenticalStrongPartial)
                             writer.WriteLine("Please confirm Surname/given names/DOB/Gender/COB/ and City of Birth with the Student and try a USI Locate again.");
                     }
 
@@ -495,13 +495,13 @@ namespace USIV3 {
                     XmlDocument xml = new XmlDocument();
                     var nav = xml.CreateNavigator();
                     if (nav != null) {
-                        using (var writer1 = nav.AppendChild())
-                            mf.WriteTo(writer1, EnvelopeVersion.Soap11);
+                        using (var xmlWriter = nav.AppendChild())
+                            mf.WriteTo(xmlWriter, EnvelopeVersion.Soap11);
 
                         XmlNodeList xnList = xml.GetElementsByTagName("ErrorInfo");
                         foreach (XmlNode xn in xnList) {
-                            String errInformatica = xn["messageField"].InnerText;
-                            writer.WriteLine(errInformatica);
+                            String errorMessage = xn["messageField"].InnerText;
+                            writer.WriteLine(errorMessage);
                         }
                     }
 
@@ -600,7 +600,7 @@ namespace USIV3 {
                     // Items and ItemsElementName are paired by position. Given name comes first,
                     // then surname, or there is a single name alone. The checks after the call
                     // rely on this order.
-                    String[] dagivenNames = { edVerGiven.Text, edVerSurname.Text };
+                    String[] givenNames = { edVerGiven.Text, edVerSurname.Text };
                     ItemsChoiceType3[] itemsChoice = { ItemsChoiceType3.FirstName, ItemsChoiceType3.FamilyName };
                     String[] singleName = { edVerSingle.Text };
                     ItemsChoiceType3[] itemsChoice2 = { ItemsChoiceType3.SingleName };
@@ -621,7 +621,7 @@ namespace USIV3 {
                         vUSIr = new VerifyUSIType() {
                             OrgCode = edOrgCode.Text,
                             USI = edVerUSI.Text,
-                            Items = dagivenNames,
+                            Items = givenNames,
                             ItemsElementName = itemsChoice,
                             DateOfBirth = edVerDOB.Value
                         };
@@ -660,13 +660,13 @@ namespace USIV3 {
                         XmlDocument xml = new XmlDocument();
                         var nav = xml.CreateNavigator();
                         if (nav != null) {
-                            using (var writer1 = nav.AppendChild())
-                                mf.WriteTo(writer1, EnvelopeVersion.Soap11);
+                            using (var xmlWriter = nav.AppendChild())
+                                mf.WriteTo(xmlWriter, EnvelopeVersion.Soap11);
 
                             XmlNodeList xnList = xml.GetElementsByTagName("ErrorInfo");
                             foreach (XmlNode xn in xnList) {
-                                String errInformatica = xn["messageField"].InnerText;
-                                writer.WriteLine(errInformatica);
+                                String errorMessage = xn["messageField"].InnerText;
+                                writer.WriteLine(errorMessage);
                             }
                         }
 
@@ -709,7 +709,6 @@ namespace USIV3 {
                         if (type.Count() > 1 && result[1].ToString().ToUpper() != "MATCH")
                             surnameMatch = false;
 
-                        bool given_surname_match = givenNameMatch;
                         bool dob_match = verifyResponse.VerifyUSIResponse1.DateOfBirth == MatchResultType.Match;
 
                         // The flag rules apply only when the status is Valid. Any other status is
@@ -732,7 +731,7 @@ namespace USIV3 {
                             else {
                                 // Both-names mode needs DOB, surname and given name to all match.
                                 // The first failing check, in that order, is the one logged.
-                                if (dob_match && surnameMatch != false && given_surname_match) {
+                                if (dob_match && surnameMatch != false && givenNameMatch) {
                                     writer.WriteLine("Setting USI verified flag to green.");
                                     SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
                                     // service fix 8/2/17

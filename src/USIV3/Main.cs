@@ -105,10 +105,10 @@ namespace USIV3
             this.logFileName = Path.GetTempPath() + makeRequestCode() + ".txt";
             mVerifyListCount = 0;
 
-            string[] dummy = System.Environment.GetCommandLineArgs();
+            string[] args = System.Environment.GetCommandLineArgs();
             // The first command-line argument is the base name of the request file; a launch with
             // no argument throws here before the form is shown.
-            parseINIrequest(dummy[1]);
+            parseINIrequest(args[1]);
             if (cbCOB.SelectedIndex == -1)
                 cbCOB.SelectedIndex = cbCOB.Items.IndexOf("Australia (1101)");
             // Country of residence defaults to the country of birth, which itself defaults to
@@ -222,9 +222,9 @@ namespace USIV3
                 {
                     // A random suffix stops two users or two runs from writing the same temp copy;
                     // File.Copy throws if the name already exists.
-                    int myInt = mRandom.Next(1, int.MaxValue);
+                    int keyNo = mRandom.Next(1, int.MaxValue);
                     string user = ini.IniReadValue("request", "user");
-                    mMyKeystore = System.IO.Path.GetTempPath() + user + "_" + myInt + ".txt";
+                    mMyKeystore = System.IO.Path.GetTempPath() + user + "_" + keyNo + ".txt";
                     File.Copy(edKeystore.Text, mMyKeystore);
                 }
                 else
@@ -235,10 +235,10 @@ namespace USIV3
             }
 
             mGalviLioUserName = ini.IniReadValue("request", "user");
-            string myVar = ini.IniReadValue("request", "type");
+            string reqType = ini.IniReadValue("request", "type");
             // Only the verify branch leaves the request file on disk; create, locate and multi
             // verify delete it after reading.
-            if (myVar == "V") // verify
+            if (reqType == "V") // verify
             {
                 tabOptions.SelectedIndex = 1;
 
@@ -257,7 +257,7 @@ namespace USIV3
                 doVerify(null, null);
 
             }
-            else if (myVar == "C") // create
+            else if (reqType == "C") // create
             {
                 tabOptions.SelectedIndex = 0;
                 clearCreateFields();
@@ -280,8 +280,8 @@ namespace USIV3
                 // An exact match is tried first; the loop then accepts the first item that
                 // contains the given text or is contained by it, so "Aus" picks the first country
                 // whose name includes "AUS". An empty COB is not guessed: every name contains it.
-                int myCOB123 = cbCOB.Items.IndexOf(COB);
-                if (myCOB123 < 0 && COB != "")
+                int cobIndex = cbCOB.Items.IndexOf(COB);
+                if (cobIndex < 0 && COB != "")
                 {
                     string match = COB.ToUpper();
                     int index = 0;
@@ -302,7 +302,7 @@ namespace USIV3
                         index++;
                     }
                 }
-                else cbCOB.SelectedIndex = myCOB123;
+                else cbCOB.SelectedIndex = cobIndex;
 
                 edEmail.Text = ini.IniReadValue("request", "email");
                 edPhone.Text = ini.IniReadValue("request", "phone");
@@ -347,7 +347,7 @@ namespace USIV3
                 else mDVSOverride = false;
                 File.Delete(iniFilename);
             }
-            else if (myVar == "L") // locate
+            else if (reqType == "L") // locate
             {
                 tabOptions.SelectedIndex = 2;
                 clearLocateFields();
@@ -358,7 +358,7 @@ namespace USIV3
                 string dob = ini.IniReadValue("request", "dob");
                 edLocSinglename.Text = ini.IniReadValue("request", "single");
                 edLocDOB.Value = mConverter.iniDate(dob);
-                cbLocGender.SelectedIndex = mConverter.genderToText(ini.IniReadValue("request", "gender"));
+                cbLocGender.SelectedIndex = mConverter.genderToIndex(ini.IniReadValue("request", "gender"));
 
                 // Locate matches the country only exactly; an abbreviation leaves it unselected
                 // (-1).
@@ -564,18 +564,18 @@ namespace USIV3
                         MessageBox.Show("Please enter a valid (10 digits) Medicare number.");
                         return;
                     }
-                    int myInt;
+                    int month;
                     // A one-digit month is padded with a leading zero and then checked as well, so
                     // "0" becomes "00" and is refused.
                     if (edMC_expMonth.Text.Length == 1)
                         edMC_expMonth.Text = "0" + edMC_expMonth.Text;
-                    if (!int.TryParse(edMC_expMonth.Text, out myInt))
+                    if (!int.TryParse(edMC_expMonth.Text, out month))
                     {
                         edMC_expMonth.Focus();
                         MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
                         return;
                     }
-                    else if (int.Parse(edMC_expMonth.Text) > 12 || myInt < 1)
+                    else if (int.Parse(edMC_expMonth.Text) > 12 || month < 1)
                     {
                         edMC_expMonth.Focus();
                         MessageBox.Show("Please enter a valid expiry month for the Medicare card.");
@@ -667,7 +667,7 @@ namespace USIV3
             worker.RunWorkerAsync();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Main_Load(object sender, EventArgs e)
         {
             Version v = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
             lblVersion.Text = "USI V3 (build " + string.Format(lblVersion.Text, v.Build, v.Revision) + ")";

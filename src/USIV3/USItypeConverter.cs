@@ -18,7 +18,7 @@ namespace USIV3
         private PersonalDetailsTypeGender[] USI_GENDERS = { PersonalDetailsTypeGender.F, PersonalDetailsTypeGender.M };
         private PersonalDetailsLocateTypeGender[] USI_L_GENDERS = { PersonalDetailsLocateTypeGender.F, PersonalDetailsLocateTypeGender.M, PersonalDetailsLocateTypeGender.X };
 
-        public int genderToText(string code) {
+        public int genderToIndex(string code) {
             int idx = Array.IndexOf(GALVILIO_GENDER, code);
             // Any code not in the list, including null, maps to 2. That index exists only in the
             // locate gender table (X). genderToUSIGender throws IndexOutOfRangeException for it.
