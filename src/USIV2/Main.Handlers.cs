@@ -19,15 +19,12 @@ namespace USIV2
         private void verifyMulti()
         {
             IUSIService client = null;
-            string temp;
             // The log is opened in append mode. worker_RunWorkerCompleted reads it into mmLog and
             // then deletes it, so each run starts from an empty file.
             StreamWriter sw = new StreamWriter(logFileName, true);
 
-            //create login request code
             for (int i = 0; i < mVerifyListCount; i++)
             {
-                temp = makeRequestCode();
                 sw.WriteLine(LOG_SEPARATOR);
                 sw.WriteLine("Verifying USI for " + mVerifyList[i].given_names + " " + mVerifyList[i].surname);
                 if (mVerifyBothNames)
@@ -248,8 +245,6 @@ namespace USIV2
         {
             IUSIService client = null;
 
-            //create login request code
-            string temp = makeRequestCode();
             StreamWriter sw = new StreamWriter(logFileName, true);
 
             sw.WriteLine("Loading NON-DVS Doc type list...");
@@ -397,8 +392,7 @@ namespace USIV2
         {
             // The background methods must have created logFileName before this runs, because
             // ReadAllText needs the file to exist.
-            string temp = File.ReadAllText(logFileName);
-            mmLog.Text += temp;
+            mmLog.Text += File.ReadAllText(logFileName);
             Cursor.Current = Cursors.Default;
             File.Delete(logFileName);
             pbCloseC.Enabled = true;

@@ -650,7 +650,6 @@ namespace USIV2
 					if ((itemsChoices.Count() > 1) && (matches[1].ToString().ToUpper() != "MATCH"))
 						lastNameMatch = false;
 					
-					bool firstNameRuleOK = firstNameMatch;
 					bool dobRuleOK = (response.VerifyUSIResponse1.DateOfBirth == MatchResultType.Match);
 
 					if (edVerSingle.Text == "")
@@ -675,7 +674,7 @@ namespace USIV2
 						}
 						else
 						{
-							if (dobRuleOK && lastNameMatch && firstNameRuleOK)
+							if (dobRuleOK && lastNameMatch && firstNameMatch)
 							{
 								logfile.WriteLine("Setting USI verified flag to green.");
 								SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);
@@ -693,9 +692,9 @@ namespace USIV2
 					}
 					else
 					{
-						// In single-name mode firstNameRuleOK reflects the match result for the
+						// In single-name mode firstNameMatch reflects the match result for the
 						// single name, which is the first and only item.
-						if (dobRuleOK && firstNameRuleOK)
+						if (dobRuleOK && firstNameMatch)
 						{
 							logfile.WriteLine("Setting USI verified flag to green.");
 							SendMessage(mGalviLioWindow, WM_USIVERIFIED, mGalviLioClientID, USI_RES_OK);

@@ -24,7 +24,6 @@ namespace USIV3
          // Runs on the background worker thread. Each list entry is verified independently: a
          // fault or exception for one entry is logged and the loop moves on to the next entry.
          IUSIService client = null;
-         string req;
 
          // The log is opened in append mode and read back and deleted by
          // worker_RunWorkerCompleted, so every path out of this method must flush and close it
@@ -33,9 +32,6 @@ namespace USIV3
 
          for (int i = 0; i < mVerifyListCount; i++)
          {
-            // A fresh request code is made for every entry, although the value is not used further
-            // inside this loop.
-            req = makeRequestCode();
 
             log.WriteLine(LOG_SEPARATOR);
             log.WriteLine("Verifying USI for " + mVerifyList[i].given_names + " " + mVerifyList[i].surname);
@@ -313,8 +309,6 @@ namespace USIV3
       private void loadDocs()
       {
          IUSIService client = null;
-         // The request code is made but not used further in this method.
-         string req = makeRequestCode();
 
          StreamWriter log = new StreamWriter(logFileName, true);
 
@@ -501,8 +495,7 @@ namespace USIV3
          // The worker methods write their whole log to the file, and the user sees it only here,
          // when it is appended to mmLog in one piece. The file is then deleted, so the next run
          // starts empty.
-         string log = System.IO.File.ReadAllText(logFileName);
-         mmLog.Text += log;
+         mmLog.Text += System.IO.File.ReadAllText(logFileName);
 
          System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 
@@ -659,7 +652,7 @@ namespace USIV3
       {
          // Syncing only below DOC_DVS_NON, and only when the two differ, stops the two
          // SelectedIndexChanged handlers from calling each other without end.
-         if (((int)cbDocType.SelectedIndex < (int)TDocType.DOC_DVS_NON) && (cbDocType.SelectedIndex != (int)tabDoc.SelectedIndex))
+         if ((cbDocType.SelectedIndex < (int)TDocType.DOC_DVS_NON) && (cbDocType.SelectedIndex != tabDoc.SelectedIndex))
             cbDocType.SelectedIndex = tabDoc.SelectedIndex;
       }
 

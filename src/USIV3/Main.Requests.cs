@@ -232,7 +232,7 @@ namespace USIV3 {
                                     Items = createRequest.CreateUSI.Application.PersonalDetails.Items,
                                     ItemsElementName = createRequest.CreateUSI.Application.PersonalDetails.ItemsElementName.Select
                                         (itemsChoice => Translate(itemsChoice)).ToArray(),
-                                    DateOfBirth = (DateTime)createRequest.CreateUSI.Application.PersonalDetails.DateOfBirth
+                                    DateOfBirth = createRequest.CreateUSI.Application.PersonalDetails.DateOfBirth
                                 };
                         VerifyUSIRequest verifyRequest = new VerifyUSIRequest(vUSIr);
 

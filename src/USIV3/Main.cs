@@ -431,7 +431,7 @@ namespace USIV3
             // The two generated enums are mapped by member name; a member missing from
             // ItemsChoiceType3 makes Enum.Parse throw.
             return (USIV2.USIserviceV3.ItemsChoiceType3)Enum.Parse
-                (typeof(USIV2.USIserviceV3.ItemsChoiceType3), ((Enum)choice)
+                (typeof(USIV2.USIserviceV3.ItemsChoiceType3), choice
                 .ToString());
         }
 
